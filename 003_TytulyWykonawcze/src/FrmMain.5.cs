@@ -129,70 +129,7 @@ namespace TytulyWykonawcze
                 // row that is re-read is the one with the IdTytul the database assigned.
                 pos = tytulBindingSource.Position;
                 rowNew = (DataRowView)(tytulBindingSource.Current);
-                rowNew["Numer"] = "-";
-                rowNew["DataWystawienia"] = DateTime.Now;
-                rowNew["RodzajDokumentu"] = 'T';
-                rowNew["IdUrzadSkarbowy"] = 0;
-                rowNew["Status"] = "A";
-                rowNew["Drukowac_DalszyTytul"] = 'T';
-                rowNew["CelWydaniaDalszego"] = 'P';
-                rowNew["Drukowac_B"] = 'T';
-                rowNew["Drukowac_C"] = 'T';
-                rowNew["Drukowac_D"] = 'T';
-                rowNew["Drukowac_G"] = 'T';
-                rowNew["Drukowac_H"] = 'T';
-                // The B17 and E defaults come from rowParametr. Later they are overwritten from
-                // the file only when importujDaneDomyslne is true. F5 to F7 are overwritten
-                // whenever the file has them.
-                rowNew["B17_PodstawaPrawna"] = rowParametr["B17_PodstawaPrawna"].ToString();
-                rowNew["E1_AktNormatywny"] = rowParametr["E1_AktNormatywny"].ToString();
-                rowNew["E2_RodzajNaleznosci"] = rowParametr["E2_RodzajNaleznosci"].ToString();
-                rowNew["E3_PodstawaPrawna"] = rowParametr["E3_PodstawaPrawna"].ToString();
-                rowNew["E4_IdentyfikacjaPodstawy"] = rowParametr["E4_IdentyfikacjaPodstawy"].ToString();
-                rowNew["E5_DataWydaniaOrzeczenia"] = rowParametr["E5_DataWydaniaOrzeczenia"];
-                rowNew["E5_Ustawiona"] = rowParametr["E5_Ustawiona"].ToString();
-                rowNew["E6_RodzajOdsetek"] = rowParametr["E6_RodzajOdsetek"].ToString();
-                rowNew["E7_StawkaOdsetek"] = Convert.ToDouble(rowParametr["E7_StawkaOdsetek"]);
-                rowNew["E8_ZabezpieczenieNaleznosci"] = rowParametr["E8_ZabezpieczenieNaleznosci"].ToString();
-                rowNew["E9_PodstawaBrakuDoreczenia"] = rowParametr["E9_PodstawaBrakuDoreczenia"].ToString();
-                rowNew["E10_KwotaKosztow"] = Convert.ToDouble(rowParametr["E10_KwotaKosztow"]);
-                rowNew["E11_InnaPodstawaPrawna"] = rowParametr["E11_InnaPodstawaPrawna"].ToString();
-                rowNew["F5_AdresSiedziby"] = rowParametr["F5_AdresSiedziby"].ToString();
-                rowNew["F6_NumerRachunku"] = rowParametr["F6_NumerRachunku"].ToString();
-                rowNew["F7_OsobaUpowazniona"] = rowParametr["F7_OsobaUpowazniona"].ToString();
-                // The issuer's name, address, NIP and REGON always come from nxLicense. F1 to F4
-                // in the file are ignored further down.
-                rowNew["F1_Nazwa"] = nxLicense.Nazwa;
-                // The address is built as postal code, space, town, comma, street. For example
-                // "00-000", "Town" and "Street 1" give "00-000 Town, Street 1".
-                rowNew["F2_Adres"] = nxLicense.KodPocztowy + " " + nxLicense.Miejscowosc + ", " + nxLicense.Adres;
-                rowNew["F3_NIP"] = nxLicense.NIP;
-                rowNew["F4_REGON"] = nxLicense.REGON;
-
-                // An empty license value is replaced by "DEMO" so the printed fields are never
-                // blank.
-                if (nxLicense.Nazwa == "")
-                    rowNew["F1_Nazwa"] = "DEMO";
-
-                // Only Adres is tested here. The postal code and town do not affect whether F2
-                // becomes "DEMO".
-                if (nxLicense.Adres == "")
-                    rowNew["F2_Adres"] = "DEMO";
-
-                if (nxLicense.NIP == "")
-                    rowNew["F3_NIP"] = "DEMO";
-
-                if (nxLicense.REGON == "")
-                    rowNew["F4_REGON"] = "DEMO";
-
-
-                rowNew["G1_1_NazwaOrganu"] = "";
-                rowNew["G1_2_AdresOrganu"] = "";
-                rowNew["G1_3_InneDane"] = "";
-                rowNew["G2_1_NazwaOrganu"] = "";
-                rowNew["G2_2_AdresOrganu"] = "";
-                rowNew["G2_3_InneDane"] = "";
-                rowNew["H_KwotaKosztow"] = 0;
+                SetNewTytulDefaults(rowNew);
 
                 bool importujNumer = true;
                 bool importujDaneDomyslne = true;
@@ -622,6 +559,77 @@ namespace TytulyWykonawcze
             }
 
             return res;
+        }
+
+        /// <summary>
+        /// Wartości domyślne nowego tytułu: z parametrów programu i z danych licencji.
+        /// </summary>
+        private void SetNewTytulDefaults(DataRowView rowNew)
+        {
+                    rowNew["Numer"] = "-";
+                    rowNew["DataWystawienia"] = DateTime.Now;
+                    rowNew["RodzajDokumentu"] = 'T';
+                    rowNew["IdUrzadSkarbowy"] = 0;
+                    rowNew["Status"] = "A";
+                    rowNew["Drukowac_DalszyTytul"] = 'T';
+                    rowNew["CelWydaniaDalszego"] = 'P';
+                    rowNew["Drukowac_B"] = 'T';
+                    rowNew["Drukowac_C"] = 'T';
+                    rowNew["Drukowac_D"] = 'T';
+                    rowNew["Drukowac_G"] = 'T';
+                    rowNew["Drukowac_H"] = 'T';
+                    // The B17 and E defaults come from rowParametr. Later they are overwritten from
+                    // the file only when importujDaneDomyslne is true. F5 to F7 are overwritten
+                    // whenever the file has them.
+                    rowNew["B17_PodstawaPrawna"] = rowParametr["B17_PodstawaPrawna"].ToString();
+                    rowNew["E1_AktNormatywny"] = rowParametr["E1_AktNormatywny"].ToString();
+                    rowNew["E2_RodzajNaleznosci"] = rowParametr["E2_RodzajNaleznosci"].ToString();
+                    rowNew["E3_PodstawaPrawna"] = rowParametr["E3_PodstawaPrawna"].ToString();
+                    rowNew["E4_IdentyfikacjaPodstawy"] = rowParametr["E4_IdentyfikacjaPodstawy"].ToString();
+                    rowNew["E5_DataWydaniaOrzeczenia"] = rowParametr["E5_DataWydaniaOrzeczenia"];
+                    rowNew["E5_Ustawiona"] = rowParametr["E5_Ustawiona"].ToString();
+                    rowNew["E6_RodzajOdsetek"] = rowParametr["E6_RodzajOdsetek"].ToString();
+                    rowNew["E7_StawkaOdsetek"] = Convert.ToDouble(rowParametr["E7_StawkaOdsetek"]);
+                    rowNew["E8_ZabezpieczenieNaleznosci"] = rowParametr["E8_ZabezpieczenieNaleznosci"].ToString();
+                    rowNew["E9_PodstawaBrakuDoreczenia"] = rowParametr["E9_PodstawaBrakuDoreczenia"].ToString();
+                    rowNew["E10_KwotaKosztow"] = Convert.ToDouble(rowParametr["E10_KwotaKosztow"]);
+                    rowNew["E11_InnaPodstawaPrawna"] = rowParametr["E11_InnaPodstawaPrawna"].ToString();
+                    rowNew["F5_AdresSiedziby"] = rowParametr["F5_AdresSiedziby"].ToString();
+                    rowNew["F6_NumerRachunku"] = rowParametr["F6_NumerRachunku"].ToString();
+                    rowNew["F7_OsobaUpowazniona"] = rowParametr["F7_OsobaUpowazniona"].ToString();
+                    // The issuer's name, address, NIP and REGON always come from nxLicense. F1 to F4
+                    // in the file are ignored further down.
+                    rowNew["F1_Nazwa"] = nxLicense.Nazwa;
+                    // The address is built as postal code, space, town, comma, street. For example
+                    // "00-000", "Town" and "Street 1" give "00-000 Town, Street 1".
+                    rowNew["F2_Adres"] = nxLicense.KodPocztowy + " " + nxLicense.Miejscowosc + ", " + nxLicense.Adres;
+                    rowNew["F3_NIP"] = nxLicense.NIP;
+                    rowNew["F4_REGON"] = nxLicense.REGON;
+
+                    // An empty license value is replaced by "DEMO" so the printed fields are never
+                    // blank.
+                    if (nxLicense.Nazwa == "")
+                        rowNew["F1_Nazwa"] = "DEMO";
+
+                    // Only Adres is tested here. The postal code and town do not affect whether F2
+                    // becomes "DEMO".
+                    if (nxLicense.Adres == "")
+                        rowNew["F2_Adres"] = "DEMO";
+
+                    if (nxLicense.NIP == "")
+                        rowNew["F3_NIP"] = "DEMO";
+
+                    if (nxLicense.REGON == "")
+                        rowNew["F4_REGON"] = "DEMO";
+
+
+                    rowNew["G1_1_NazwaOrganu"] = "";
+                    rowNew["G1_2_AdresOrganu"] = "";
+                    rowNew["G1_3_InneDane"] = "";
+                    rowNew["G2_1_NazwaOrganu"] = "";
+                    rowNew["G2_2_AdresOrganu"] = "";
+                    rowNew["G2_3_InneDane"] = "";
+                    rowNew["H_KwotaKosztow"] = 0;
         }
 
         /// <summary>

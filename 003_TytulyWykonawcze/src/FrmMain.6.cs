@@ -6,7 +6,6 @@ using System.IO;
 
 using nxLibraryWin;
 using nxLibrary;
-using nxLibrary.File_XML;
 
 using Microsoft.Reporting.WinForms;
 

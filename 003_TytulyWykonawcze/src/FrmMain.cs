@@ -7,10 +7,218 @@ namespace TytulyWykonawcze
 	using nxLibrary;
 	using nxLibraryWin;
 	using nxControlLibrary;
-using System.Windows.Forms;
+	using System.Data.OleDb;
 	
 	public partial class FrmMain : System.Windows.Forms.Form
 	{
+		// błędy eksportu, data robocza eksportu, numer nadany przy imporcie, nazwa urzędu eksportowanego tytułu
+		private string errorMes = "";
+		private DateTime dt;
+		private string currentCode;
+		private string urzadSkarbowy = "";
+
+		public FrmMain()
+		{
+			InitializeComponent();
+		}
+
+		private void FrmMain_Load(object sender, System.EventArgs e)
+		{
+			planCurrency = new PlanCurrency();
+			try
+			{
+				// wersja bazy danych
+				wersjaTableAdapter.Fill(peldeLorDataSet.Wersja);
+				DataRowView rowWersja = (DataRowView) wersjaBindingSource.Current;
+				string databaseVersion = rowWersja["Wersja"].ToString();
+				if (String.Compare(databaseVersion, PlanConst.ProductDataVersion) < 0)
+				{
+					if (!(PlanData.Upgrade_104(databaseVersion) && PlanData.Upgrade_105(databaseVersion) && PlanData.Upgrade_106(databaseVersion)
+						&& PlanData.Upgrade_107(databaseVersion) && PlanData.Upgrade_108(databaseVersion) && PlanData.Upgrade_109(databaseVersion)
+						&& PlanData.Upgrade_110(databaseVersion) && PlanData.Upgrade_200(databaseVersion) && PlanData.Upgrade_201(databaseVersion)))
+					{
+						Close();
+						return;
+					}
+					rowWersja["Wersja"] = PlanConst.ProductDataVersion;
+					wersjaBindingSource.EndEdit();
+					wersjaTableAdapter.Update(peldeLorDataSet.Wersja);
+				}
+
+				// licencja: bez odczytanej licencji program pracuje w wersji demonstracyjnej
+				nxLicense = new NXLicense();
+				LicenseLevel = 0;
+				kluczLicencjiTableAdapter.Fill(peldeLorDataSet.KluczLicencji);
+				if (peldeLorDataSet.KluczLicencji.Rows.Count > 0)
+				{
+					try
+					{
+						string sData = NXEncrypt.nxDecrypt(peldeLorDataSet.KluczLicencji.Rows[0]["Licencja"].ToString(), "<LICENSE_ENCRYPTION_KEY>");
+						nxLicense = (NXLicense) NXEncrypt.DeSerializeLicense(sData);
+					}
+					catch (Exception ex)
+					{
+						NXMessages.ShowException(ex);
+					}
+				}
+
+				// dane domyślne pustej bazy
+				InsertDefaultRows();
+
+				// tabele
+				ReloadParametr();
+				ReloadParametrNumeracja();
+				ReloadJednostka();
+				ReloadKontrahent();
+				ReloadUzytkownik();
+				urzadSkarbowyTableAdapter.Fill(peldeLorDataSet.UrzadSkarbowy);
+				RefreshView(0);
+
+				// użytkownik
+				rowUzytkownik = (DataRowView) uzytkownikBindingSource[uzytkownikBindingSource.Find("IdUzytkownik", planCurrency.currentUser)];
+				planCurrency.currentUserLogin = rowUzytkownik["Login"].ToString();
+				planUser = new PlanUser(planCurrency.currentUser, planCurrency.currentUserLogin, 'T');
+				planUser.Nazwa = rowUzytkownik["Nazwa"].ToString();
+
+				tStatusLabelVersion.Text = "Wersja: " + PlanConst.ProductVersion + " z dnia " + PlanConst.ProductReleaseDate;
+				tStatusLabelUser.Text = "Użytkownik: " + planCurrency.currentUserLogin;
+
+				planCurrency.viewIndex = PlanConst.viewTytul;
+				tcMain.SelectedIndex = 0;
+				tytulSetFilter(false);
+			}
+			catch (Exception ex)
+			{
+				NXMessages.ShowException(ex);
+			}
+		}
+
+		/// <summary>
+		/// Wstawia wiersze parametrów, numeracji, administratora i jednostki, gdy ich tabele są puste
+		/// (nowa baza lub po inicjacji bazy).
+		/// </summary>
+		private void InsertDefaultRows()
+		{
+			parametrTableAdapter.Fill(peldeLorDataSet.Parametr);
+			if (peldeLorDataSet.Parametr.Rows.Count == 0)
+			{
+				parametrTableAdapter.Insert("", "", "", "", "P", "", DateTime.Today, "N", "Z", 0, "", "", 0, "", "", "", "",
+					"N", "N", "T", 7, null, "", "", "", "", "", "",
+					"", "", "", "", "", "", "", "", "", "", "", "", "", "", "",
+					7, "N", "A", "N", "T");
+			}
+
+			ReloadParametrNumeracja();
+			if (parametrNumeracjaBindingSource.Find("Kod", "Tytul") < 0)
+			{
+				DataRowView rowNumeracja = (DataRowView) parametrNumeracjaBindingSource.AddNew();
+				rowNumeracja["Kod"] = "Tytul";
+				rowNumeracja["Automat"] = "T";
+				rowNumeracja["KolejnyNumer"] = 1;
+				rowNumeracja["DlugoscNumeru"] = 0;
+				rowNumeracja["WypelniajZerami"] = "N";
+				rowNumeracja["Wzorzec"] = "#";
+				SaveToDatabase(14);
+			}
+
+			uzytkownikTableAdapter.Fill(peldeLorDataSet.Uzytkownik);
+			if (peldeLorDataSet.Uzytkownik.Rows.Count == 0)
+			{
+				// administrator ma identyfikator 1 (planCurrency.currentUser) i puste hasło
+				OleDbCommand command = new OleDbCommand("INSERT INTO Uzytkownik (IdUzytkownik, Login, Nazwa, Haslo, Status) VALUES (?, ?, ?, ?, ?)", uzytkownikTableAdapter.Connection);
+				command.Parameters.Add(new OleDbParameter("IdUzytkownik", planCurrency.currentUser));
+				command.Parameters.Add(new OleDbParameter("Login", "admin"));
+				command.Parameters.Add(new OleDbParameter("Nazwa", "administrator"));
+				command.Parameters.Add(new OleDbParameter("Haslo", NXSecurity.CreateHashPassword("")));
+				command.Parameters.Add(new OleDbParameter("Status", "A"));
+				command.Connection.Open();
+				command.ExecuteNonQuery();
+				command.Connection.Close();
+			}
+
+			ReloadJednostka();
+			if (jednostkaBindingSource.Count == 0)
+			{
+				DataRowView rowJednostka = (DataRowView) jednostkaBindingSource.AddNew();
+				rowJednostka["Nazwa"] = nxLicense.Nazwa;
+				rowJednostka["Adres"] = nxLicense.KodPocztowy + " " + nxLicense.Miejscowosc + ", " + nxLicense.Adres;
+				rowJednostka["NIP"] = nxLicense.NIP;
+				rowJednostka["REGON"] = nxLicense.REGON;
+				SaveToDatabase(10);
+			}
+		}
+
+		/// <summary>
+		/// Edycja bieżącego rekordu aktualnego widoku.
+		/// </summary>
+		private void MainEdit()
+		{
+			switch (planCurrency.viewIndex)
+			{
+				case PlanConst.viewTytul:
+					if (tytulBindingSource.Current != null)
+						EditTytul(PlanConst.actionEdit);
+					break;
+				case PlanConst.viewKontrahent:
+					if (kontrahentBindingSource.Current != null)
+						EditKontrahent(PlanConst.actionEdit);
+					break;
+				case PlanConst.viewUzytkownik:
+					if (uzytkownikBindingSource.Current != null && UserAdmin())
+						EditUzytkownik(PlanConst.actionEdit);
+					break;
+			}
+		}
+
+		private bool UserAdmin()
+		{
+			if (planCurrency.currentUserLogin != "admin")
+			{
+				NXMessages.ShowInfo("Użytkownikami zarządza administrator programu.");
+				return false;
+			}
+			return true;
+		}
+
+		private void tbAdd_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				switch (planCurrency.viewIndex)
+				{
+					case PlanConst.viewTytul:
+						tytulBindingSource.AddNew();
+						DataRowView rowNew = (DataRowView) tytulBindingSource.Current;
+						SetNewTytulDefaults(rowNew);
+						currentCode = GetNextCode("Tytul", ref nextRecId);
+						if (currentCode != "")
+							rowNew["Numer"] = currentCode;
+						EditTytul(PlanConst.actionNew);
+						break;
+					case PlanConst.viewKontrahent:
+						kontrahentBindingSource.AddNew();
+						EditKontrahent(PlanConst.actionNew);
+						break;
+					case PlanConst.viewUzytkownik:
+						if (UserAdmin())
+						{
+							uzytkownikBindingSource.AddNew();
+							EditUzytkownik(PlanConst.actionNew);
+						}
+						break;
+				}
+			}
+			catch (Exception ex)
+			{
+				NXMessages.ShowException(ex);
+			}
+		}
+
+		private void tbEdit_Click(object sender, System.EventArgs e)
+		{
+			MainEdit();
+		}
+
 		private void tbDelete_Click(object sender, System.EventArgs e)
 		{
 			try

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using nxLibraryWin;
 using nxLibrary;
-using PlanLib;
 using Microsoft.Reporting.WinForms;
 
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using nxLibraryWin;
 using nxLibrary;
-using PlanLib;
 using Microsoft.Reporting.WinForms;
 
 namespace TytulyWykonawcze

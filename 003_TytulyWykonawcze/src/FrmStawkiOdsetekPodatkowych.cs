@@ -2,7 +2,6 @@ namespace TytulyWykonawcze
 {
     using nxLibrary;
     using nxLibraryWin;
-    using PlanLib;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using nxLibrary;
 using nxLibraryWin;
-using nxLibraryWin.Controls;
 using nxControlLibrary;
 
 namespace TytulyWykonawcze

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 
-using nxUtilities;
 using nxLibraryWin;
 using nxLibrary;
 
