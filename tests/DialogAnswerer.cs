@@ -41,8 +41,10 @@ public sealed class DialogAnswerer : IDisposable
         if (form == null) return;
         answered.Add(form);
         Texts.Add(TextOf(form));
-        if (answers.Count > 0) answers.Dequeue()(form);
-        else form.DialogResult = DialogResult.Cancel;
+        // Posted, not called: an answer that opens another dialog must not hold this Tick,
+        // because Mono's timer does not fire again inside its own Tick.
+        Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : With(DialogResult.Cancel);
+        form.BeginInvoke(new Action(() => answer(form)));
     }
 
     public void Dispose() => timer.Dispose();
