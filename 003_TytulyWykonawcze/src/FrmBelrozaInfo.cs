@@ -1,15 +1,14 @@
-using System.Windows.Forms;
-
 namespace TytulyWykonawcze
 {
-    public partial class FrmBelrozaInfo : Form
+    /// <summary>
+    /// Okno "Informacja": dane programu, jak w oknie "O programie".
+    /// </summary>
+    public class FrmBelrozaInfo : FrmAbout
     {
-        public FrmBelrozaInfo()
+        public FrmBelrozaInfo() : base(null)
         {
-            InitializeComponent();
-            this.labProductName.Text = PlanConst.ProductName;
-            this.labProductVersion.Text = "Wersja: " + PlanConst.ProductVersion;
-            this.labProductReleaseDate.Text = "Data wydania: " + PlanConst.ProductReleaseDate;
+            this.Name = "FrmBelrozaInfo";
+            this.Text = "Informacja";
         }
     }
 }
