@@ -55,6 +55,8 @@ namespace TytulyWykonawcze
                                     writer.WriteElementString("Drukowac_B", tytulRow["Drukowac_B"].ToString());
                                     writer.WriteElementString("Drukowac_C", tytulRow["Drukowac_C"].ToString());
                                     writer.WriteElementString("Drukowac_D", tytulRow["Drukowac_D"].ToString());
+                                    writer.WriteElementString("Drukowac_G", tytulRow["Drukowac_G"].ToString());
+                                    writer.WriteElementString("Drukowac_H", tytulRow["Drukowac_H"].ToString());
                                 writer.WriteEndElement();
 
                                 writer.WriteStartElement("Tytul");
@@ -112,6 +114,7 @@ namespace TytulyWykonawcze
                                                 writer.WriteElementString("A18_DataUrodzenia", d.ToShortDateString());
                                             } else
                                                 writer.WriteElementString("A18_DataUrodzenia", "");
+                                            writer.WriteElementString("A18_Ustawiona", tytulARow["A18_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
                                             
                                             writer.WriteElementString("A19_ImieOjca", tytulARow["A19_ImieOjca"].ToString());
                                             writer.WriteElementString("A20_ImieMatki", tytulARow["A20_ImieMatki"].ToString());
@@ -187,6 +190,7 @@ namespace TytulyWykonawcze
                                         writer.WriteElementString("E5_DataWydaniaOrzeczenia", d.ToShortDateString());
                                     } else
                                         writer.WriteElementString("E5_DataWydaniaOrzeczenia", "");
+                                    writer.WriteElementString("E5_Ustawiona", tytulRow["E5_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
 
                                     writer.WriteElementString("E6_RodzajOdsetek", tytulRow["E6_RodzajOdsetek"].ToString());
                                     writer.WriteElementString("E7_StawkaOdsetek", tytulRow["E7_StawkaOdsetek"].ToString());
@@ -209,6 +213,7 @@ namespace TytulyWykonawcze
                                             writer.WriteElementString("E2_DataOdsetek", d.ToShortDateString());
                                             } else
                                                 writer.WriteElementString("E2_DataOdsetek", "");
+                                            writer.WriteElementString("E2_Ustawiona", tytulERow["E2_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
 
                                             writer.WriteElementString("E3_KwotaOdsetek", tytulERow["E3_KwotaOdsetek"].ToString());
 
@@ -218,6 +223,7 @@ namespace TytulyWykonawcze
                                                 writer.WriteElementString("E4_DataDochodzenia", d.ToShortDateString());
                                             } else
                                                 writer.WriteElementString("E4_DataDochodzenia", "");
+                                            writer.WriteElementString("E4_Ustawiona", tytulERow["E4_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
 
                                             if (tytulERow["E5_Ustawiona"] != DBNull.Value && tytulERow["E5_Ustawiona"].ToString() != "" && tytulERow["E5_Ustawiona"].ToString()[0] == 'T')
                                             {
@@ -225,6 +231,7 @@ namespace TytulyWykonawcze
                                                 writer.WriteElementString("E5_DataOdDnia", d.ToShortDateString());
                                             } else
                                                 writer.WriteElementString("E5_DataOdDnia", "");
+                                            writer.WriteElementString("E5_Ustawiona", tytulERow["E5_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
 
                                             if (tytulERow["E6_Ustawiona"] != DBNull.Value && tytulERow["E6_Ustawiona"].ToString() != "" && tytulERow["E6_Ustawiona"].ToString()[0] == 'T')
                                             {
@@ -232,6 +239,7 @@ namespace TytulyWykonawcze
                                                 writer.WriteElementString("E6_DataDoDnia", d.ToShortDateString());
                                             } else
                                                 writer.WriteElementString("E6_DataDoDnia", "");
+                                            writer.WriteElementString("E6_Ustawiona", tytulERow["E6_Ustawiona"].ToString().StartsWith("T") ? "T" : "");
 
                                             writer.WriteElementString("E7_PodstawaPierwszenstwa", tytulERow["E7_PodstawaPierwszenstwa"].ToString());
                                         writer.WriteEndElement();

@@ -122,7 +122,7 @@ namespace TytulyWykonawcze
                 }
 
                 // dodanie rekordu tytułu
-                tytulBindingSource.AddNew();
+                tytulBindingSource.Position = tytulBindingSource.IndexOf(tytulBindingSource.AddNew());
 
                 // The position of the new row is saved here because the save and RefreshView below
                 // can move the binding source. It is restored before the row is read again, so the
@@ -483,7 +483,7 @@ namespace TytulyWykonawcze
                                     rowNew["E4_IdentyfikacjaPodstawy"] = PutXmlText(node.InnerText);
                                     break;
                                 case "E5_DataWydaniaOrzeczenia":
-                                    rowNew["E5_DataWydaniaOrzeczenia"] = PlanLib.GetDateTimeXml(node.InnerText);
+                                    if (node.InnerText != "") rowNew["E5_DataWydaniaOrzeczenia"] = PlanLib.GetDateTimeXml(node.InnerText);
                                     break;
                                 case "E5_Ustawiona":
                                     // The flag becomes 'T' whenever the element has any text,
@@ -651,9 +651,9 @@ namespace TytulyWykonawcze
         {
             if (mainNode != null)
             {
-                // AddNew makes the new row current, so Current is read right after it to fill that
-                // row.
-                tytulABindingSource.AddNew();
+                // The new row is made current (Mono's AddNew leaves the position where it was), so
+                // Current is read right after it to fill that row.
+                tytulABindingSource.Position = tytulABindingSource.IndexOf(tytulABindingSource.AddNew());
                 DataRowView rowNew = (DataRowView)tytulABindingSource.Current;
 
                 // The row is linked to its parent title before its fields are filled. The idTytul
@@ -718,7 +718,7 @@ namespace TytulyWykonawcze
                             break;
                         case "A18_DataUrodzenia":
                             // The parsing of the date text is left to PlanLib.GetDateTimeXml.
-                            rowNew["A18_DataUrodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);
+                            if (node.InnerText != "") rowNew["A18_DataUrodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);
                             break;
                         case "A18_Ustawiona":
                             rowNew["A18_Ustawiona"] = 'N';
@@ -757,7 +757,7 @@ namespace TytulyWykonawcze
         {
             if (mainNode != null)
             {
-                tytulCBindingSource.AddNew();
+                tytulCBindingSource.Position = tytulCBindingSource.IndexOf(tytulCBindingSource.AddNew());
                 DataRowView rowNew = (DataRowView)tytulCBindingSource.Current;
 
                 rowNew["IdTytul"] = idTytul;
@@ -834,7 +834,7 @@ namespace TytulyWykonawcze
         {
             if (mainNode != null)
             {
-                tytulEBindingSource.AddNew();
+                tytulEBindingSource.Position = tytulEBindingSource.IndexOf(tytulEBindingSource.AddNew());
                 // Each E element adds one receivable item row to the saved title.
                 DataRowView rowNew = (DataRowView)tytulEBindingSource.Current;
 
@@ -850,7 +850,7 @@ namespace TytulyWykonawcze
                             rowNew["E1_KwotaNaleznosci"] = Convert.ToDouble(node.InnerText);
                             break;
                         case "E2_DataOdsetek":
-                            rowNew["E2_DataOdsetek"] = PlanLib.GetDateTimeXml(node.InnerText);
+                            if (node.InnerText != "") rowNew["E2_DataOdsetek"] = PlanLib.GetDateTimeXml(node.InnerText);
                             break;
                         case "E2_Ustawiona":
                             rowNew["E2_Ustawiona"] = 'N';
@@ -861,7 +861,7 @@ namespace TytulyWykonawcze
                             rowNew["E3_KwotaOdsetek"] = Convert.ToDouble(node.InnerText);
                             break;
                         case "E4_DataDochodzenia":
-                            rowNew["E4_DataDochodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);
+                            if (node.InnerText != "") rowNew["E4_DataDochodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);
                             break;
                         case "E4_Ustawiona":
                             rowNew["E4_Ustawiona"] = 'N';
@@ -869,7 +869,7 @@ namespace TytulyWykonawcze
                                 rowNew["E4_Ustawiona"] = 'T';
                             break;
                         case "E5_DataOdDnia":
-                            rowNew["E5_DataOdDnia"] = PlanLib.GetDateTimeXml(node.InnerText);
+                            if (node.InnerText != "") rowNew["E5_DataOdDnia"] = PlanLib.GetDateTimeXml(node.InnerText);
                             break;
                         case "E5_Ustawiona":
                             rowNew["E5_Ustawiona"] = 'N';
@@ -877,7 +877,7 @@ namespace TytulyWykonawcze
                                 rowNew["E5_Ustawiona"] = 'T';
                             break;
                         case "E6_DataDoDnia":
-                            rowNew["E6_DataDoDnia"] = PlanLib.GetDateTimeXml(node.InnerText);
+                            if (node.InnerText != "") rowNew["E6_DataDoDnia"] = PlanLib.GetDateTimeXml(node.InnerText);
                             break;
                         case "E6_Ustawiona":
                             rowNew["E6_Ustawiona"] = 'N';

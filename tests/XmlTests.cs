@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml;
+using TytulyWykonawcze;
+using Xunit;
+
+/// <summary>
+/// The PRO commands of the Tytuły menu: TW1 XML save and import (P22, P23), copy (P24) and the
+/// municipal and TAXI exports (P25). Each test sets LicenseLevel itself, on the window it started.
+/// </summary>
+public class XmlTests
+{
+    // Title 1: office, two obligors (the first a company with a long street and "12a"), a partner,
+    // an E item; its birth date, interest date and G print flag are set. Title 2: no office.
+    // Title 3: no obligor.
+    static readonly string[] Titles =
+    {
+        "INSERT INTO UrzadSkarbowy (Nazwa) VALUES ('Urząd Skarbowy w Lesznie')",
+        "INSERT INTO Tytul (Numer, DataWystawienia, RodzajDokumentu, CelWydaniaDalszego, Adnotacja, E3_PodstawaPrawna, E5_Ustawiona, E6_RodzajOdsetek, E7_StawkaOdsetek, E10_KwotaKosztow, H_KwotaKosztow, IdUrzadSkarbowy, F3_NIP, Drukowac_DalszyTytul, Drukowac_B, Drukowac_C, Drukowac_D, Drukowac_G, Drukowac_H) "
+            + "VALUES ('TW/1', '2024-03-05', 'Z', 'P', 'ponownie', 'O', 'N', 'U', 12.5, 11.6, 0, 1, '6970000000', 'T', 'T', 'T', 'T', 'N', 'T')",
+        "INSERT INTO TytulA (IdTytul, A1_RodzajZobowiazanego, A2_RodzajOdpowiedzialnosci, A3_Imie, A4_Nazwisko, A9_Ulica, A10_NumerDomu, A11_NumerLokalu, A15_NIP, A18_DataUrodzenia, A18_Ustawiona) "
+            + "VALUES (1, 'P', 'T', 'Jan', 'Kowalski', 'Aleja Marszałka Józefa Piłsudskiego', '12a', '3', '697-000-00-00', '1970-01-02', 'T')",
+        "INSERT INTO TytulA (IdTytul, A1_RodzajZobowiazanego, A2_RodzajOdpowiedzialnosci, A4_Nazwisko, A10_NumerDomu, A18_Ustawiona) VALUES (1, 'F', 'N', 'Kowalska', '7', 'N')",
+        "INSERT INTO TytulC (IdTytul, C2_Nazwisko, C8_NumerDomu) VALUES (1, 'Nowak', '5b')",
+        "INSERT INTO TytulE (IdTytul, E1_KwotaNaleznosci, E2_DataOdsetek, E2_Ustawiona, E3_KwotaOdsetek, E4_Ustawiona, E5_Ustawiona, E6_Ustawiona) VALUES (1, 100.5, '2024-01-31', 'T', 3, 'N', 'N', 'N')",
+        "INSERT INTO Tytul (Numer, DataWystawienia, RodzajDokumentu, CelWydaniaDalszego, E3_PodstawaPrawna, E6_RodzajOdsetek, E7_StawkaOdsetek, E10_KwotaKosztow, IdUrzadSkarbowy) VALUES ('TW/2', '2024-03-06', 'T', 'P', 'P', 'Z', 8, 0, 0)",
+        "INSERT INTO TytulA (IdTytul, A1_RodzajZobowiazanego, A2_RodzajOdpowiedzialnosci, A4_Nazwisko, A10_NumerDomu, A11_NumerLokalu) VALUES (2, 'F', 'P', 'Wiśniewski', '7', '3')",
+        "INSERT INTO TytulE (IdTytul, E1_KwotaNaleznosci, E3_KwotaOdsetek) VALUES (2, 50, 0)",
+        "INSERT INTO Tytul (Numer, DataWystawienia, RodzajDokumentu, E3_PodstawaPrawna, E6_RodzajOdsetek, IdUrzadSkarbowy) VALUES ('TW/3', '2024-03-07', 'T', 'P', 'Z', 0)",
+    };
+
+    /// <summary>The main window started on a fresh database copy that holds the titles above, PRO level set.</summary>
+    static FrmMain StartWithTitles()
+    {
+        TestDb.Copy();
+        foreach (string sql in Titles) TestDb.Sql(sql);
+        var fMain = new FrmMain();
+        fMain.Show();
+        Application.DoEvents();
+        fMain.LicenseLevel = 1;
+        return fMain;
+    }
+
+    static string NewPath() => Path.Combine(Path.GetTempPath(), "tw-xml-" + Guid.NewGuid().ToString("N") + ".xml");
+
+    /// <summary>Types the path into Mono's file dialog and presses its Save/Open button.</summary>
+    static Action<Form> FileName(FrmMain fMain, string dialog, string path) => form =>
+    {
+        var fileDialog = FormDriver.Field<FileDialog>(fMain, dialog);
+        FormDriver.Field<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
+        FormDriver.Field<Button>(fileDialog, "openSaveButton").PerformClick();
+    };
+
+    /// <summary>Notes which title FrmTytul shows and closes it with Anuluj.</summary>
+    static Action<Form> CloseTitle(Action<object> shown) => form =>
+    {
+        shown(FormDriver.Field<DataRow>(form, "tytulRow")["IdTytul"]);
+        FormDriver.Click(form, "bCancel");
+    };
+
+    /// <summary>Selects the grid rows, exports them in the kind chosen in Parametry; the file read back, or null.</summary>
+    static XmlDocument Export(FrmMain fMain, string kind, out List<string> texts, params int[] rows)
+    {
+        fMain.rowParametr["RodzajEksportuXml"] = kind;
+        var grid = FormDriver.Field<DataGridView>(fMain, "dgTytul");
+        grid.CurrentCell = grid.Rows[rows[0]].Cells[0];
+        grid.ClearSelection();
+        foreach (int row in rows) grid.Rows[row].Selected = true;
+        string path = NewPath();
+        using (var answers = new DialogAnswerer(FileName(fMain, "saveFileDialog", path)))
+        {
+            FormDriver.Click(fMain, "ekspDoPlikuXmlMenuItem");
+            texts = answers.Texts;
+        }
+        if (!File.Exists(path)) return null;
+        var xml = new XmlDocument();
+        xml.Load(path);
+        return xml;
+    }
+
+    static string Text(XmlDocument xml, string xpath) => xml.SelectSingleNode(xpath)?.InnerText;
+
+    [Fact]
+    public void SavedTitleComesBackFromItsXmlFileAsANewTitleWithTheSameData()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            string path = NewPath();
+            object shown = null;
+            using (var answers = new DialogAnswerer(FileName(fMain, "saveFileDialog", path)))
+            {
+                FormDriver.Click(fMain, "zapiszDoPlikuXmlToolStripMenuItem");
+                Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, answers.Texts);
+            }
+            using (var answers = new DialogAnswerer(FileName(fMain, "openFileDialog", path), CloseTitle(id => shown = id)))
+            {
+                FormDriver.Click(fMain, "utwórzZPlikuXmlToolStripMenuItem");
+                Assert.Equal(new[] { "Open", "Tytuł Wykonawczy - edycja" }, answers.Texts);
+            }
+
+            Assert.Equal(4, Convert.ToInt32(shown));
+            Assert.Equal("TW/1|Z|ponownie|O|N|U|12.5|11.6|N", TestDb.Sql("SELECT Numer||'|'||RodzajDokumentu||'|'||Adnotacja||'|'||E3_PodstawaPrawna||'|'||E5_Ustawiona||'|'||E6_RodzajOdsetek||'|'||E7_StawkaOdsetek||'|'||E10_KwotaKosztow||'|'||Drukowac_G FROM Tytul WHERE IdTytul = 4"));
+            Assert.Equal("Jan Kowalski 12a T 1970-01-02, Kowalska 7 N", TestDb.Sql("SELECT group_concat(trim(A3_Imie||' '||A4_Nazwisko)||' '||A10_NumerDomu||' '||A18_Ustawiona||ifnull(' '||date(A18_DataUrodzenia), ''), ', ') FROM TytulA WHERE IdTytul = 4"));
+            Assert.Equal("Nowak 5b", TestDb.Sql("SELECT C2_Nazwisko||' '||C8_NumerDomu FROM TytulC WHERE IdTytul = 4"));
+            Assert.Equal("100.5 2024-01-31 T 3.0 N", TestDb.Sql("SELECT E1_KwotaNaleznosci||' '||date(E2_DataOdsetek)||' '||E2_Ustawiona||' '||E3_KwotaOdsetek||' '||E4_Ustawiona FROM TytulE WHERE IdTytul = 4"));
+        }
+    }
+
+    [Fact]
+    public void CopyOfATitleIsANewTitleWithItsRows()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            object shown = null;
+            using (var answers = new DialogAnswerer(CloseTitle(id => shown = id)))
+                FormDriver.Click(fMain, "utwórzKopięToolStripMenuItem");
+
+            Assert.Equal(4, Convert.ToInt32(shown));
+            Assert.Equal("TW/1", TestDb.Sql("SELECT Numer FROM Tytul WHERE IdTytul = 4"));
+            Assert.Equal("2 1 1 T", TestDb.Sql("SELECT (SELECT count(*) FROM TytulA WHERE IdTytul = 4)||' '||(SELECT count(*) FROM TytulC WHERE IdTytul = 4)||' '||(SELECT count(*) FROM TytulE WHERE IdTytul = 4)||' '||(SELECT E2_Ustawiona FROM TytulE WHERE IdTytul = 4)"));
+        }
+    }
+
+    [Fact]
+    public void XmlCommandsNeedTheProLevelAndTheImportRefusesAForeignFile()
+    {
+        using (var fMain = FormDriver.StartMain())
+        {
+            foreach (string item in new[] { "zapiszDoPlikuXmlToolStripMenuItem", "utwórzZPlikuXmlToolStripMenuItem", "utwórzKopięToolStripMenuItem", "ekspDoPlikuXmlMenuItem" })
+                using (var answers = new DialogAnswerer())
+                {
+                    FormDriver.Click(fMain, item);
+                    Assert.Equal(new[] { "Polecenie dostępne w wersji PRO" }, answers.Texts);
+                }
+
+            fMain.LicenseLevel = 1;
+            string path = NewPath();
+            File.WriteAllText(path, "<TYTULY />");
+            using (var answers = new DialogAnswerer(FileName(fMain, "openFileDialog", path)))
+            {
+                FormDriver.Click(fMain, "utwórzZPlikuXmlToolStripMenuItem");
+                Assert.Equal(new[] { "Open", "Niewłaściwy plik xml" }, answers.Texts);
+            }
+            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Tytul"));
+        }
+    }
+}
