@@ -126,6 +126,54 @@ public class XmlTests
     }
 
     [Fact]
+    public void MunicipalExportWritesTheSelectedTitlesWithTheirCodesAndOffices()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            // One title: the letter codes as the form numbers them, truncation, house number and letter.
+            XmlDocument xml = Export(fMain, "U", out List<string> texts, 0);
+            Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, texts);
+            Assert.Equal("2|Urząd Skarbowy w Lesznie|2|3|3|4", string.Join("|", Text(xml, "//RODZAJ_DOKUMENTU"), Text(xml, "//ORGAN"),
+                Text(xml, "//ZOBOWIAZANY/RODZAJ_TW1"), Text(xml, "//ZOBOWIAZANY/TYP"), Text(xml, "//PODSTAWANALEZNOSCI"), Text(xml, "//POBIERANIEODSETEK")));
+            Assert.Equal("Aleja Marszałka Józefa Piłsuds|12|a", string.Join("|", Text(xml, "//ZOBOWIAZANY/ADRES/ULICA"), Text(xml, "//ZOBOWIAZANY/ADRES/NRDOMU"), Text(xml, "//ZOBOWIAZANY/ADRES/LITERA")));
+            Assert.Equal("Nowak 5 b, Kowalska 7 ", string.Join(", ", Array.ConvertAll(new[] { 1, 2 }, i =>
+                Text(xml, "//WSPOLNIK[" + i + "]/NAZWISKO_NAZWA") + " " + Text(xml, "//WSPOLNIK[" + i + "]/ADRES/NRDOMU") + " " + Text(xml, "//WSPOLNIK[" + i + "]/ADRES/LITERA"))));
+
+            // Three selected: the one without an obligor is refused; the one without an office gets
+            // no ORGAN (not the office of the title exported before it) and a message.
+            xml = Export(fMain, "U", out texts, 0, 1, 2);
+            Assert.Equal(new[] { "Save As", "Brak zobowiązanego.", "Brak: Urzędu Skarbowego" }, texts);
+            Assert.Equal(2, xml.SelectNodes("/TYTULY/TYTUL").Count);
+            Assert.Null(xml.SelectSingleNode("/TYTULY/TYTUL[NRTYTULU='TW/2']/ORGAN"));
+
+            // That message is not repeated by the next export.
+            Export(fMain, "U", out texts, 0);
+            Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, texts);
+        }
+    }
+
+    [Fact]
+    public void TaxiExportWritesTheSelectedTitlesAndRefusesATitleWithoutObligor()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            Assert.Null(Export(fMain, "T", out List<string> texts, 2));
+            Assert.Equal(new[] { "Save As", "Brak zobowiązanego." }, texts);
+
+            XmlDocument xml = Export(fMain, "T", out texts, 0, 1);
+            Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, texts);
+            Assert.Equal("2|150.5", Text(xml, "//WNIOSEK/LICZBA") + "|" + Text(xml, "//WNIOSEK/KWOTA"));
+            XmlNode first = xml.SelectSingleNode("//TYTUL[NUMER='TW/1']"), second = xml.SelectSingleNode("//TYTUL[NUMER='TW/2']");
+            Assert.Equal("20240305|2|2|Kowalski|6970000000|19700102|3|Kowalska|2|3", string.Join("|", first["DATA"].InnerText, first["DOKUMENT"].InnerText,
+                first["ZOBOWIAZANY"]["OSOBOWOSC"].InnerText, first["ZOBOWIAZANY"]["NAZWISKO"].InnerText, first["ZOBOWIAZANY"]["NIP"].InnerText,
+                first["ZOBOWIAZANY"]["DATA"].InnerText, first["ZTYP"].InnerText, first["MALZONEK"]["NAZWISKO"].InnerText, first["MTYP"].InnerText,
+                first["PODSTAWA"].InnerText));
+            Assert.Equal("Aleja Marszałka Józefa Piłsuds|20240131", first["ZOBOWIAZANY"]["ULICA"].InnerText + "|" + first["POZYCJE"]["POZYCJA"]["OD_DNIA"].InnerText);
+            Assert.Equal("7|3|1|8", string.Join("|", second["ZOBOWIAZANY"]["DOM"].InnerText, second["ZOBOWIAZANY"]["LOKAL"].InnerText, second["ODSETKI"].InnerText, second["STAWKA"].InnerText));
+        }
+    }
+
+    [Fact]
     public void XmlCommandsNeedTheProLevelAndTheImportRefusesAForeignFile()
     {
         using (var fMain = FormDriver.StartMain())

@@ -288,6 +288,7 @@ namespace TytulyWykonawcze
 
         private void eksportujDoPlikuXmlToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            errorMes = "";
             try
             {
                 // Only the first character of RodzajExportuXml picks the format: 'T' goes to the
@@ -447,8 +448,8 @@ namespace TytulyWykonawcze
                 retVal = false;
             }
 
-            // A null or 0 IdUrzadSkarbowy leaves urzadSkarbowy as it was. A value from a
-            // previously exported title can therefore carry over to this one.
+            // A null or 0 IdUrzadSkarbowy leaves urzadSkarbowy empty.
+            urzadSkarbowy = "";
             if (tytulRow["IdUrzadSkarbowy"] != DBNull.Value)
             {
                 if (Convert.ToInt32(tytulRow["IdUrzadSkarbowy"]) != 0)
