@@ -108,9 +108,9 @@ namespace TytulyWykonawcze
         private void bAdd_C_Click(object sender, EventArgs e)
         {
 
-            // IdTytul must be set after AddNew, because only then is Current the new row. It links
-            // the child row to this title before the edit dialog opens.
-            tytulCBindingSource.AddNew();
+            // IdTytul must be set after the new row is made current (Mono's AddNew leaves the
+            // position). It links the child row to this title before the edit dialog opens.
+            tytulCBindingSource.Position = tytulCBindingSource.IndexOf(tytulCBindingSource.AddNew());
 
             DataRowView view = (DataRowView)tytulCBindingSource.Current;
 

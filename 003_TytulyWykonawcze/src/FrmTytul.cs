@@ -686,9 +686,10 @@ namespace TytulyWykonawcze
             // covers only this title's rows.
             if (tytulABindingSource.Count < 2)
             {
-                // AddNew makes the new row current, so the cast below reads that row. It is then
-                // given the parent id and the defaults 'F' and "P" before the edit dialog opens.
-                tytulABindingSource.AddNew();
+                // The new row is made current (Mono's AddNew leaves the position), so the cast below
+                // reads that row. It is then given the parent id and the defaults 'F' and "P" before
+                // the edit dialog opens.
+                tytulABindingSource.Position = tytulABindingSource.IndexOf(tytulABindingSource.AddNew());
                 DataRowView abView = (DataRowView)tytulABindingSource.Current;
                 abView["IdTytul"] = idTytul;
                 abView["A1_RodzajZobowiazanego"] = 'F';
