@@ -46,4 +46,34 @@ public class PrintTests
             Assert.Equal(new[] { "TytulyWykonawcze.RepTW1.rdlc" + rows + "N", "TytulyWykonawcze.RepTW1.rdlc" + rows + "T", "TytulyWykonawcze.RepTW1_Compact.rdlc" + rows + "N" }, shown);
         }
     }
+
+    [Fact]
+    public void TheRegisterShowsTheTitlesOfTheChosenDatesAndTheParameters()
+    {
+        using (var fMain = FormDriver.StartMain())
+        {
+            TestDb.Sql("INSERT INTO Tytul (IdTytul, Numer, DataWystawienia, IdUrzadSkarbowy) VALUES (1, 'TW/1', '2024-05-06', 0), (2, 'TW/2', '2023-12-31 18:40:00', 0), (3, 'TW/3', '2025-01-01', 0)");
+            FormDriver.Click(fMain, "tbRefresh");
+            string shown = null;
+            using (new DialogAnswerer(
+                f =>
+                {
+                    FormDriver.Field<DateTimePicker>(f, "dateDataOd").Value = new DateTime(2023, 12, 31, 12, 0, 0);
+                    FormDriver.Field<DateTimePicker>(f, "dateDataDo").Value = new DateTime(2024, 12, 31);
+                    FormDriver.Field<Button>(f, "bOK").PerformClick();
+                },
+                f =>
+                {
+                    Control page = f.Controls.Find("reportPage", true).Single();
+                    shown = page.Controls["reportTitle"].Text + " | " + string.Join(",", ((DataGridView)page.Controls["DSTytul_Wydruk"]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Numer"].Value))
+                        + " | " + string.Join("; ", ((ListBox)page.Controls["reportParameters"]).Items.Cast<string>());
+                    f.Close();
+                }))
+            {
+                FormDriver.Click(fMain, "ewidencjaTytułówToolStripMenuItem");
+            }
+            Assert.Equal("TytulyWykonawcze.RepEwidencja.rdlc | TW/1,TW/2 | DataOd: " + new DateTime(2023, 12, 31).ToShortDateString() + "; DataDo: "
+                + new DateTime(2024, 12, 31).ToShortDateString() + "; IdUrzadSkarbowy: 0; NazwaUrzadSkarbowy: ", shown);
+        }
+    }
 }
