@@ -187,10 +187,11 @@ namespace TytulyWykonawcze
 				switch (planCurrency.viewIndex)
 				{
 					case PlanConst.viewTytul:
+						// numer przed AddNew: zapis numeracji (AcceptChanges całego DataSet) odrzuca niezapisany nowy wiersz
+						currentCode = GetNextCode("Tytul", ref nextRecId);
 						tytulBindingSource.AddNew();
 						DataRowView rowNew = (DataRowView) tytulBindingSource.Current;
 						SetNewTytulDefaults(rowNew);
-						currentCode = GetNextCode("Tytul", ref nextRecId);
 						if (currentCode != "")
 							rowNew["Numer"] = currentCode;
 						EditTytul(PlanConst.actionNew);

@@ -1,0 +1,181 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TytulyWykonawcze;
+using Xunit;
+using static DialogAnswerer;
+using static FormDriver;
+
+/// <summary>The main window's jobs (jobs.md P4–P9, P35 and the PRO gate) clicked as a user does.</summary>
+public class MainWindowTests
+{
+    /// <summary>Types a value into a bound control of a dialog and lets the binding write it, as leaving the field does.</summary>
+    static void Type(Form form, string name, string text)
+    {
+        var box = Field<Control>(form, name);
+        box.Text = text;
+        foreach (Binding binding in box.DataBindings) binding.WriteValue();
+    }
+
+    /// <summary>Fills the named fields of a dialog and clicks its OK; a dialog that stays open is cancelled.</summary>
+    static Action<Form> FillAndOk(params string[] nameValuePairs) => f =>
+    {
+        try
+        {
+            for (int i = 0; i < nameValuePairs.Length; i += 2) Type(f, nameValuePairs[i], nameValuePairs[i + 1]);
+            Click(f, "bOK");
+        }
+        catch (MissingFieldException) { } // a message box came instead of the dialog
+        if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+    };
+
+    /// <summary>Clicks a menu item or button, answering what it opens; returns the texts seen.</summary>
+    static string[] ClickAnswering(FrmMain fMain, string itemName, params Action<Form>[] answers)
+    {
+        using (var answerer = new DialogAnswerer(answers))
+        {
+            Click(fMain, itemName);
+            return answerer.Texts.ToArray();
+        }
+    }
+
+    [Fact]
+    public void InitialisingTheDatabaseEmptiesItAndTheNextStartMakesTheDefaultRowsAgain()
+    {
+        var fMain = StartMain();
+        TestDb.Sql("INSERT INTO Kontrahent (Kod) VALUES ('K1')");
+        TestDb.Sql("INSERT INTO Tytul (Numer) VALUES ('T1')");
+        using (var answerer = new DialogAnswerer(With(DialogResult.Yes), With(DialogResult.Yes), With(DialogResult.OK)))
+        {
+            Click(fMain, "inicjacjaBazyToolStripMenuItem");
+            Assert.Equal("Zainicjowano bazę danych. Nastąpi zamknięcie programu.", answerer.Texts.Last());
+        }
+        Assert.True(fMain.IsDisposed);
+        foreach (string table in new[] { "Tytul", "Kontrahent", "Uzytkownik", "Parametr", "ParametrNumeracja", "Jednostka" })
+            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM " + table));
+
+        using (var answerer = new DialogAnswerer())
+        using (fMain = new FrmMain())
+        {
+            fMain.Show();
+            Application.DoEvents();
+            Assert.Empty(answerer.Texts);
+            Assert.Equal(1L, TestDb.Sql("SELECT count(*) FROM Uzytkownik WHERE IdUzytkownik = 1 AND Login = 'admin'"));
+            Assert.NotNull(fMain.rowParametr);
+            Assert.Equal("Tytul", TestDb.Sql("SELECT Kod FROM ParametrNumeracja"));
+            Assert.True(Field<DataGridView>(fMain, "dgTytul").Visible);
+        }
+    }
+
+    [Fact]
+    public void TheViewMenuShowsEachListAndAddWorksOnIt()
+    {
+        using (var fMain = StartMain())
+        {
+            var tcMain = Field<TabControl>(fMain, "tcMain");
+            var views = new[] { ("kontrahenciToolStripMenuItem", "tpKontrahenci", "Kontrahent - dodawanie"),
+                ("użytkownicyToolStripMenuItem", "tpUzytkownik", "Użytkownik - dodawanie"),
+                ("tytułyToolStripMenuItem1", "tpTytuly", "Tytuł Wykonawczy - dodawanie") };
+            foreach (var (item, page, dialog) in views)
+            {
+                Click(fMain, item);
+                Assert.Same(Field<TabPage>(fMain, page), tcMain.SelectedTab);
+                using (var answerer = new DialogAnswerer(With(DialogResult.Cancel)))
+                {
+                    Click(fMain, "tbAdd");
+                    Assert.Equal(new[] { dialog }, answerer.Texts);
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void TheDateFilterShowsOnlyTitlesIssuedInItsRange()
+    {
+        using (var fMain = StartMain())
+        {
+            TestDb.Sql("INSERT INTO Tytul (Numer, DataWystawienia) VALUES ('0', '2024-02-29 23:00:00')");
+            TestDb.Sql("INSERT INTO Tytul (Numer, DataWystawienia) VALUES ('A', '2024-03-01 15:30:00')");
+            TestDb.Sql("INSERT INTO Tytul (Numer, DataWystawienia) VALUES ('B', '2024-03-02 08:00:00')");
+            Click(fMain, "tbRefresh");
+            var list = Field<BindingSource>(fMain, "tytulBindingSource");
+            Field<DateTimePicker>(fMain, "dateDataOd").Value = new DateTime(2024, 3, 1);
+            Field<DateTimePicker>(fMain, "dateDataDo").Value = new DateTime(2024, 3, 1);
+            Field<RadioButton>(fMain, "rbTytulFilter").Checked = true;
+            Assert.Equal(new[] { "A" }, list.Cast<System.Data.DataRowView>().Select(r => r["Numer"]));
+            Field<RadioButton>(fMain, "rbTytulAll").Checked = true;
+            Assert.Equal(3, list.Count);
+        }
+    }
+
+    [Fact]
+    public void ATitleIsAddedEditedAndDeletedFromTheToolbar()
+    {
+        using (var fMain = StartMain())
+        {
+            Assert.Equal(new[] { "Tytuł Wykonawczy - dodawanie" }, ClickAnswering(fMain, "tbAdd", FillAndOk("txtAdnotacja", "nowy")));
+            Assert.Equal(1L, TestDb.Sql("SELECT count(*) FROM Tytul WHERE Numer = '1' AND Adnotacja = 'nowy' AND RodzajDokumentu = 'T'"
+                + " AND Status = 'A' AND CelWydaniaDalszego = 'P' AND Drukowac_B = 'T' AND F1_Nazwa = 'DEMO' AND IdUrzadSkarbowy = 0"));
+            Assert.Equal(2L, TestDb.Sql("SELECT KolejnyNumer FROM ParametrNumeracja WHERE Kod = 'Tytul'"));
+
+            ClickAnswering(fMain, "tbEdit", FillAndOk("txtNumer", "TW/1"));
+            Assert.Equal("TW/1", TestDb.Sql("SELECT Numer FROM Tytul"));
+
+            Assert.Equal(new[] { "Usunąć rekord ?" }, ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes)));
+            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Tytul"));
+        }
+    }
+
+    [Fact]
+    public void AContractorIsAddedEditedAndDeletedFromTheToolbar()
+    {
+        using (var fMain = StartMain())
+        {
+            Click(fMain, "kontrahenciToolStripMenuItem");
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtKod", "K1", "txtNazwa", "Firma"));
+            Assert.Equal("Firma", TestDb.Sql("SELECT Nazwa FROM Kontrahent WHERE Kod = 'K1' AND OsobaFizyczna = 'N'"));
+
+            ClickAnswering(fMain, "tbEdit", FillAndOk("txtNazwa", "Firma 2"));
+            Assert.Equal("Firma 2", TestDb.Sql("SELECT Nazwa FROM Kontrahent"));
+
+            ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes));
+            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Kontrahent"));
+        }
+    }
+
+    [Fact]
+    public void AUserIsAddedEditedAndDeletedFromTheToolbarButNotTheAdmin()
+    {
+        using (var fMain = StartMain())
+        {
+            Click(fMain, "użytkownicyToolStripMenuItem");
+            var users = Field<BindingSource>(fMain, "uzytkownikBindingSource");
+            Assert.Equal(new[] { "Usunąć rekord ?", "Nie można usunąć danych administratora programu." },
+                ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes), With(DialogResult.OK)));
+            Assert.Equal(1L, TestDb.Sql("SELECT count(*) FROM Uzytkownik"));
+
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtLogin", "jan", "txtNazwa", "Jan", "txtStatus", "A"));
+            Assert.Equal("Jan", TestDb.Sql("SELECT Nazwa FROM Uzytkownik WHERE Login = 'jan' AND Status = 'A'"));
+
+            users.Position = users.Find("Login", "jan");
+            ClickAnswering(fMain, "tbEdit", FillAndOk("txtNazwa", "Jan K"));
+            Assert.Equal("Jan K", TestDb.Sql("SELECT Nazwa FROM Uzytkownik WHERE Login = 'jan'"));
+
+            users.Position = users.Find("Login", "jan");
+            ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes));
+            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Uzytkownik WHERE Login = 'jan'"));
+        }
+    }
+
+    [Fact]
+    public void APROCommandAnswersThatItIsInThePROVersion()
+    {
+        using (var fMain = StartMain())
+        using (var answerer = new DialogAnswerer(With(DialogResult.OK)))
+        {
+            Assert.Equal(0, fMain.LicenseLevel);
+            Click(fMain, "utwórzKopięToolStripMenuItem");
+            Assert.Equal(new[] { "Polecenie dostępne w wersji PRO" }, answerer.Texts);
+        }
+    }
+}
