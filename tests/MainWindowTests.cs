@@ -73,18 +73,19 @@ public class MainWindowTests
         using (var fMain = StartMain())
         {
             var tcMain = Field<TabControl>(fMain, "tcMain");
-            var views = new[] { ("kontrahenciToolStripMenuItem", "tpKontrahenci", "Kontrahent - dodawanie"),
-                ("użytkownicyToolStripMenuItem", "tpUzytkownik", "Użytkownik - dodawanie"),
-                ("tytułyToolStripMenuItem1", "tpTytuly", "Tytuł Wykonawczy - dodawanie") };
-            foreach (var (item, page, dialog) in views)
+            var views = new[] { ("kontrahenciToolStripMenuItem", "tpKontrahenci", "Kontrahent - dodawanie", "kontrahentBindingSource"),
+                ("użytkownicyToolStripMenuItem", "tpUzytkownik", "Użytkownik - dodawanie", "uzytkownikBindingSource"),
+                ("tytułyToolStripMenuItem1", "tpTytuly", "Tytuł Wykonawczy - dodawanie", "tytulBindingSource") };
+            TestDb.Sql("INSERT INTO Kontrahent (Kod) VALUES ('K0')");
+            TestDb.Sql("INSERT INTO Tytul (Numer) VALUES ('X')");
+            foreach (var (item, page, dialog, list) in views)
             {
                 Click(fMain, item);
+                Click(fMain, "tbRefresh");
                 Assert.Same(Field<TabPage>(fMain, page), tcMain.SelectedTab);
-                using (var answerer = new DialogAnswerer(With(DialogResult.Cancel)))
-                {
-                    Click(fMain, "tbAdd");
-                    Assert.Equal(new[] { dialog }, answerer.Texts);
-                }
+                int count = Field<BindingSource>(fMain, list).Count;
+                Assert.Equal(new[] { dialog }, ClickAnswering(fMain, "tbAdd", With(DialogResult.Cancel)));
+                Assert.Equal(count, Field<BindingSource>(fMain, list).Count);
             }
         }
     }
@@ -113,16 +114,21 @@ public class MainWindowTests
     {
         using (var fMain = StartMain())
         {
+            TestDb.Sql("INSERT INTO Tytul (Numer) VALUES ('X')");
+            Click(fMain, "tbRefresh");
             Assert.Equal(new[] { "Tytuł Wykonawczy - dodawanie" }, ClickAnswering(fMain, "tbAdd", FillAndOk("txtAdnotacja", "nowy")));
             Assert.Equal(1L, TestDb.Sql("SELECT count(*) FROM Tytul WHERE Numer = '1' AND Adnotacja = 'nowy' AND RodzajDokumentu = 'T'"
                 + " AND Status = 'A' AND CelWydaniaDalszego = 'P' AND Drukowac_B = 'T' AND F1_Nazwa = 'DEMO' AND IdUrzadSkarbowy = 0"));
+            Assert.Equal(2L, TestDb.Sql("SELECT count(*) FROM Tytul"));
             Assert.Equal(2L, TestDb.Sql("SELECT KolejnyNumer FROM ParametrNumeracja WHERE Kod = 'Tytul'"));
 
+            var titles = Field<BindingSource>(fMain, "tytulBindingSource");
+            titles.Position = titles.Find("Numer", "1");
             ClickAnswering(fMain, "tbEdit", FillAndOk("txtNumer", "TW/1"));
-            Assert.Equal("TW/1", TestDb.Sql("SELECT Numer FROM Tytul"));
+            Assert.Equal("nowy", TestDb.Sql("SELECT Adnotacja FROM Tytul WHERE Numer = 'TW/1'"));
 
             Assert.Equal(new[] { "Usunąć rekord ?" }, ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes)));
-            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Tytul"));
+            Assert.Equal("X", TestDb.Sql("SELECT group_concat(Numer) FROM Tytul"));
         }
     }
 
@@ -131,15 +137,20 @@ public class MainWindowTests
     {
         using (var fMain = StartMain())
         {
+            TestDb.Sql("INSERT INTO Kontrahent (Kod) VALUES ('K0')");
             Click(fMain, "kontrahenciToolStripMenuItem");
+            Click(fMain, "tbRefresh");
             ClickAnswering(fMain, "tbAdd", FillAndOk("txtKod", "K1", "txtNazwa", "Firma"));
+            Assert.Equal("K0,K1", TestDb.Sql("SELECT group_concat(Kod) FROM Kontrahent"));
             Assert.Equal("Firma", TestDb.Sql("SELECT Nazwa FROM Kontrahent WHERE Kod = 'K1' AND OsobaFizyczna = 'N'"));
 
+            var contractors = Field<BindingSource>(fMain, "kontrahentBindingSource");
+            contractors.Position = contractors.Find("Kod", "K1");
             ClickAnswering(fMain, "tbEdit", FillAndOk("txtNazwa", "Firma 2"));
-            Assert.Equal("Firma 2", TestDb.Sql("SELECT Nazwa FROM Kontrahent"));
+            Assert.Equal("Firma 2", TestDb.Sql("SELECT Nazwa FROM Kontrahent WHERE Kod = 'K1'"));
 
             ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes));
-            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Kontrahent"));
+            Assert.Equal("K0", TestDb.Sql("SELECT group_concat(Kod) FROM Kontrahent"));
         }
     }
 
@@ -149,21 +160,20 @@ public class MainWindowTests
         using (var fMain = StartMain())
         {
             Click(fMain, "użytkownicyToolStripMenuItem");
-            var users = Field<BindingSource>(fMain, "uzytkownikBindingSource");
             Assert.Equal(new[] { "Usunąć rekord ?", "Nie można usunąć danych administratora programu." },
                 ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes), With(DialogResult.OK)));
-            Assert.Equal(1L, TestDb.Sql("SELECT count(*) FROM Uzytkownik"));
 
             ClickAnswering(fMain, "tbAdd", FillAndOk("txtLogin", "jan", "txtNazwa", "Jan", "txtStatus", "A"));
-            Assert.Equal("Jan", TestDb.Sql("SELECT Nazwa FROM Uzytkownik WHERE Login = 'jan' AND Status = 'A'"));
+            Assert.Equal("admin,jan", TestDb.Sql("SELECT group_concat(Login) FROM Uzytkownik"));
 
+            var users = Field<BindingSource>(fMain, "uzytkownikBindingSource");
             users.Position = users.Find("Login", "jan");
             ClickAnswering(fMain, "tbEdit", FillAndOk("txtNazwa", "Jan K"));
-            Assert.Equal("Jan K", TestDb.Sql("SELECT Nazwa FROM Uzytkownik WHERE Login = 'jan'"));
+            Assert.Equal("Jan K", TestDb.Sql("SELECT Nazwa FROM Uzytkownik WHERE Login = 'jan' AND Status = 'A'"));
 
             users.Position = users.Find("Login", "jan");
             ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes));
-            Assert.Equal(0L, TestDb.Sql("SELECT count(*) FROM Uzytkownik WHERE Login = 'jan'"));
+            Assert.Equal("admin", TestDb.Sql("SELECT group_concat(Login) FROM Uzytkownik"));
         }
     }
 

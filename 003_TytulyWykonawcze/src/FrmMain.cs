@@ -187,9 +187,10 @@ namespace TytulyWykonawcze
 				switch (planCurrency.viewIndex)
 				{
 					case PlanConst.viewTytul:
-						// numer przed AddNew: zapis numeracji (AcceptChanges całego DataSet) odrzuca niezapisany nowy wiersz
+						// numer przed AddNew: zapis numeracji (AcceptChanges całego DataSet) odrzuca niezapisany nowy wiersz;
+						// Position ustawiana jawnie, bo BindingSource.AddNew pod Mono nie przechodzi na nowy wiersz
 						currentCode = GetNextCode("Tytul", ref nextRecId);
-						tytulBindingSource.AddNew();
+						tytulBindingSource.Position = tytulBindingSource.IndexOf(tytulBindingSource.AddNew());
 						DataRowView rowNew = (DataRowView) tytulBindingSource.Current;
 						SetNewTytulDefaults(rowNew);
 						if (currentCode != "")
@@ -197,13 +198,13 @@ namespace TytulyWykonawcze
 						EditTytul(PlanConst.actionNew);
 						break;
 					case PlanConst.viewKontrahent:
-						kontrahentBindingSource.AddNew();
+						kontrahentBindingSource.Position = kontrahentBindingSource.IndexOf(kontrahentBindingSource.AddNew());
 						EditKontrahent(PlanConst.actionNew);
 						break;
 					case PlanConst.viewUzytkownik:
 						if (UserAdmin())
 						{
-							uzytkownikBindingSource.AddNew();
+							uzytkownikBindingSource.Position = uzytkownikBindingSource.IndexOf(uzytkownikBindingSource.AddNew());
 							EditUzytkownik(PlanConst.actionNew);
 						}
 						break;
