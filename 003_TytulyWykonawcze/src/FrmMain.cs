@@ -187,22 +187,24 @@ namespace TytulyWykonawcze
 				switch (planCurrency.viewIndex)
 				{
 					case PlanConst.viewTytul:
-						tytulBindingSource.AddNew();
+						// numer przed AddNew: zapis numeracji (AcceptChanges całego DataSet) odrzuca niezapisany nowy wiersz;
+						// Position ustawiana jawnie, bo BindingSource.AddNew pod Mono nie przechodzi na nowy wiersz
+						currentCode = GetNextCode("Tytul", ref nextRecId);
+						tytulBindingSource.Position = tytulBindingSource.IndexOf(tytulBindingSource.AddNew());
 						DataRowView rowNew = (DataRowView) tytulBindingSource.Current;
 						SetNewTytulDefaults(rowNew);
-						currentCode = GetNextCode("Tytul", ref nextRecId);
 						if (currentCode != "")
 							rowNew["Numer"] = currentCode;
 						EditTytul(PlanConst.actionNew);
 						break;
 					case PlanConst.viewKontrahent:
-						kontrahentBindingSource.AddNew();
+						kontrahentBindingSource.Position = kontrahentBindingSource.IndexOf(kontrahentBindingSource.AddNew());
 						EditKontrahent(PlanConst.actionNew);
 						break;
 					case PlanConst.viewUzytkownik:
 						if (UserAdmin())
 						{
-							uzytkownikBindingSource.AddNew();
+							uzytkownikBindingSource.Position = uzytkownikBindingSource.IndexOf(uzytkownikBindingSource.AddNew());
 							EditUzytkownik(PlanConst.actionNew);
 						}
 						break;
