@@ -17,7 +17,11 @@ namespace TytulyWykonawcze
         {
             try
             {
+                // Under Mono a grid that shows its new row while its list is filled puts that row in a
+                // data row's place and adds a blank row: the new row is hidden during the fill.
+                dgOdsetkiUstawowe.AllowUserToAddRows = false;
                 stawkaOdsetekTableAdapter.Fill(peldeLorDataSet.StawkaOdsetek);             
+                dgOdsetkiUstawowe.AllowUserToAddRows = true;
             }
             catch (Exception x)
             {
@@ -42,6 +46,8 @@ namespace TytulyWykonawcze
                 // Commits the row still being edited in the grid; otherwise Update would not see
                 // it.
                 this.stawkaOdsetekBindingSource.EndEdit();
+                // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+                foreach (System.Data.DataRow row in peldeLorDataSet.StawkaOdsetek.Select("OdDaty IS NULL AND Stawka IS NULL")) row.Delete();
                 this.stawkaOdsetekTableAdapter.Update(this.peldeLorDataSet.StawkaOdsetek);
                 peldeLorDataSet.AcceptChanges();                
                 // Set only after a successful save, so on error the dialog stays open with the

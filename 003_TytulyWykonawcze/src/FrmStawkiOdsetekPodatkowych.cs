@@ -228,6 +228,8 @@ namespace TytulyWykonawcze
                 // Commits the edit still open in the grid so that the row being typed is included
                 // in the save.
                 this.stawkaOdsetekPodatkowychBindingSource.EndEdit();
+                // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+                foreach (DataRow row in this.peldeLorDataSet.StawkaOdsetekPodatkowych.Select("OdDaty IS NULL AND Stawka IS NULL")) row.Delete();
                 this.stawkaOdsetekPodatkowychTableAdapter.Update(this.peldeLorDataSet.StawkaOdsetekPodatkowych);
                 this.peldeLorDataSet.AcceptChanges();
                 // Set only after a successful save. On failure the dialog stays open and keeps the
@@ -253,7 +255,11 @@ namespace TytulyWykonawcze
         {
             try
             {
+                // Under Mono a grid that shows its new row while its list is filled puts that row in a
+                // data row's place and adds a blank row: the new row is hidden during the fill.
+                this.dgOdsetkiPodatkowe.AllowUserToAddRows = false;
                 this.stawkaOdsetekPodatkowychTableAdapter.Fill(this.peldeLorDataSet.StawkaOdsetekPodatkowych);
+                this.dgOdsetkiPodatkowe.AllowUserToAddRows = true;
             }
             catch (Exception exception)
             {

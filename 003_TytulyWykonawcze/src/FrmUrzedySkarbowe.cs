@@ -23,8 +23,11 @@ namespace TytulyWykonawcze
     {
       try
       {
-        wojewodztwoTableAdapter.Fill(this.peldeLorDataSet.Wojewodztwo);
+        // Under Mono a grid that shows its new row while its list is filled or filtered puts that row
+        // in a data row's place and adds blank rows: the new row is hidden until the filter is set.
+        this.dgUrzedySkarbowe.AllowUserToAddRows = false;
         urzadSkarbowyTableAdapter.Fill(this.peldeLorDataSet.UrzadSkarbowy);
+        wojewodztwoTableAdapter.Fill(this.peldeLorDataSet.Wojewodztwo);
 
         if (!this.editMode)
         {
@@ -67,6 +70,8 @@ namespace TytulyWykonawcze
           // Commits the grid's pending cell edit into the row; without it the last edit would not
           // reach Update.
           this.urzadSkarbowyBindingSource.EndEdit();
+          // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+          foreach (DataRow row in this.peldeLorDataSet.UrzadSkarbowy.Select("Kod IS NULL AND Nazwa IS NULL")) row.Delete();
           this.urzadSkarbowyTableAdapter.Update(this.peldeLorDataSet.UrzadSkarbowy);
           this.peldeLorDataSet.AcceptChanges();
           this.DialogResult = DialogResult.OK;
@@ -101,9 +106,11 @@ namespace TytulyWykonawcze
     {
       if ((comWojewodztwo.SelectedValue != null) && (comWojewodztwo.SelectedValue != (object)""))
       {
+        dgUrzedySkarbowe.AllowUserToAddRows = false;
         // Apostrophes are doubled so a name such as A'B gives Wojewodztwo = 'A''B' instead of
         // breaking the filter expression.
         urzadSkarbowyBindingSource.Filter = "Wojewodztwo = '" + comWojewodztwo.SelectedValue.ToString().Replace("'", "''") + "'";
+        dgUrzedySkarbowe.AllowUserToAddRows = editMode;
         dgUrzedySkarbowe.Refresh();
       }
     }
