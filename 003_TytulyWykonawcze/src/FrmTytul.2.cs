@@ -217,8 +217,9 @@ namespace TytulyWykonawcze
                 if (f.chosenItemKod != "")
                 {
 
-                    // The contractor's details are copied into the text boxes only; tytulRow is
-                    // not written here.
+                    // The contractor's details are copied into the text boxes, and through their
+                    // bindings into tytulRow (under Mono a binding takes a text box's value only
+                    // when the box loses focus).
                     txtB1_Imie.Text = f.rowKontrahent["Imie"].ToString();
                     txtB2_Nazwisko.Text = f.rowKontrahent["Nazwisko"].ToString();
                     txtB3_Kraj.Text = f.rowKontrahent["Kraj"].ToString();
@@ -235,6 +236,8 @@ namespace TytulyWykonawcze
                     txtB14_PESEL.Text = f.rowKontrahent["PESEL"].ToString();
                     txtB15_NumerTelefonu.Text = f.rowKontrahent["NumerTelefonu"].ToString();
                     txtB16_Email.Text = f.rowKontrahent["Email"].ToString();
+                    foreach (Control c in gbAdres.Controls)
+                        if (c.DataBindings.Count > 0) c.DataBindings[0].WriteValue();
 
                 }
             }
@@ -269,6 +272,8 @@ namespace TytulyWykonawcze
                     txtD3_NIP.Text = f.rowKontrahent["NIP"].ToString();
                     txtD4_PESEL.Text = f.rowKontrahent["PESEL"].ToString();
                     txtD5_REGON.Text = f.rowKontrahent["REGON"].ToString();
+                    foreach (Control c in groupBox3.Controls)
+                        if (c.DataBindings.Count > 0) c.DataBindings[0].WriteValue();
 
                 }
             }

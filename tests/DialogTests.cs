@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using TytulyWykonawcze;
+using Xunit;
+
+/// <summary>
+/// The dialogs of issue 9 driven from the main window: a claim of a title, a contractor copied
+/// into part B, the register's range, the parameters and the numbering pattern.
+/// </summary>
+public class DialogTests
+{
+    /// <summary>The main window with one title (IdTytul 1, issued 1 March 2024) in its list.</summary>
+    static FrmMain StartWithTitle()
+    {
+        var fMain = FormDriver.StartMain();
+        TestDb.Sql("INSERT INTO Tytul (IdTytul, Numer, DataWystawienia, RodzajDokumentu, CelWydaniaDalszego, E3_PodstawaPrawna, E5_Ustawiona, E6_RodzajOdsetek, IdUrzadSkarbowy, Status) "
+            + "VALUES (1, 'TW/1', '2024-03-01 10:00:00', 'T', 'P', 'P', 'N', 'Z', 0, 'A')");
+        FormDriver.Click(fMain, "tbRefresh");
+        return fMain;
+    }
+
+    [Fact]
+    public void AClaimAddedToATitleIsSavedAndShownInItsList()
+    {
+        int claimsShown = -1;
+        using (var fMain = StartWithTitle())
+        using (new DialogAnswerer(
+            fTytul =>
+            {
+                FormDriver.Field<TabControl>(fTytul, "tcTytul").SelectedTab = FormDriver.Field<TabPage>(fTytul, "tpTytul_E");
+                FormDriver.Click(fTytul, "bAdd_E");
+                claimsShown = FormDriver.Field<DataGridView>(fTytul, "dgTytul_E").Rows.Count;
+                FormDriver.Click(fTytul, "bOK");
+            },
+            fTytulE =>
+            {
+                FormDriver.Field<TextBox>(fTytulE, "txtE1_KwotaNaleznosci").Text = "1250";
+                FormDriver.Field<TextBox>(fTytulE, "txtE3_KwotaOdsetek").Text = "30";
+                var date = FormDriver.Field<DateTimePicker>(fTytulE, "dateE2_DataOdsetek");
+                date.Value = new DateTime(2024, 2, 15);
+                date.Checked = true;
+                FormDriver.Click(fTytulE, "bOK");
+            }))
+        {
+            FormDriver.Click(fMain, "tbEdit");
+        }
+
+        Assert.Equal(1, claimsShown);
+        Assert.Equal("1|1250.0|30.0|T|2024-02-15|N", TestDb.Sql(
+            "SELECT IdTytul || '|' || E1_KwotaNaleznosci || '|' || E3_KwotaOdsetek || '|' || E2_Ustawiona || '|' || substr(E2_DataOdsetek, 1, 10) || '|' || E4_Ustawiona FROM TytulE"));
+    }
+
+    [Fact]
+    public void AContractorPickedFromTheListIsCopiedIntoPartB()
+    {
+        string shown = null;
+        using (var fMain = StartWithTitle())
+        {
+            TestDb.Sql("INSERT INTO Kontrahent (Kod, Nazwa, Imie, Nazwisko, Miejscowosc, NIP) VALUES ('K1', 'Firma', '', '', 'Radom', '111')");
+            TestDb.Sql("INSERT INTO Kontrahent (Kod, Nazwa, Imie, Nazwisko, Miejscowosc, NIP, PESEL, Email) VALUES ('K2', '', 'Jan', 'Nowak', 'Kielce', '222', '80010112345', 'jan@example.pl')");
+            using (new DialogAnswerer(
+                fTytul =>
+                {
+                    FormDriver.Field<TabControl>(fTytul, "tcTytul").SelectedTab = FormDriver.Field<TabPage>(fTytul, "tpTytul_B");
+                    FormDriver.Click(fTytul, "bKontrahentLista_B");
+                    shown = string.Join("|", new[] { "txtB1_Imie", "txtB2_Nazwisko", "txtB10_Miejscowosc", "txtB13_NIP", "txtB14_PESEL", "txtB16_Email" }
+                        .Select(name => FormDriver.Field<TextBox>(fTytul, name).Text));
+                    FormDriver.Click(fTytul, "bOK");
+                },
+                fLista =>
+                {
+                    var grid = FormDriver.Field<DataGridView>(fLista, "dgKontrahent");
+                    grid.CurrentCell = grid.Rows[1].Cells[0];
+                    FormDriver.Click(fLista, "bOK");
+                }))
+            {
+                FormDriver.Click(fMain, "tbEdit");
+            }
+        }
+
+        Assert.Equal("Jan|Nowak|Kielce|222|80010112345|jan@example.pl", shown);
+        Assert.Equal("Jan|Nowak|Kielce|222", TestDb.Sql("SELECT B1_Imie || '|' || B2_Nazwisko || '|' || B10_Miejscowosc || '|' || B13_NIP FROM Tytul"));
+    }
+}
