@@ -20,6 +20,14 @@ public class DialogTests
         return fMain;
     }
 
+    /// <summary>Types into a bound text box and leaves it, so that its binding writes the row.</summary>
+    static void Type(Form form, string name, string text)
+    {
+        var box = FormDriver.Field<TextBox>(form, name);
+        box.Text = text;
+        box.DataBindings["Text"]?.WriteValue();
+    }
+
     [Fact]
     public void AClaimAddedToATitleIsSavedAndShownInItsList()
     {
@@ -81,5 +89,103 @@ public class DialogTests
 
         Assert.Equal("Jan|Nowak|Kielce|222|80010112345|jan@example.pl", shown);
         Assert.Equal("Jan|Nowak|Kielce|222", TestDb.Sql("SELECT B1_Imie || '|' || B2_Nazwisko || '|' || B10_Miejscowosc || '|' || B13_NIP FROM Tytul"));
+    }
+
+    [Fact]
+    public void TheRegisterListsOnlyTheTitlesOfTheChosenDatesAndOffice()
+    {
+        string[] rows = null, parameters = null;
+        using (var fMain = FormDriver.StartMain())
+        {
+            TestDb.Sql("INSERT INTO UrzadSkarbowy (IdUrzadSkarbowy, Wojewodztwo, Nazwa) VALUES (1, 'mazowieckie', 'US Radom'), (2, 'świętokrzyskie', 'US Kielce')");
+            TestDb.Sql("INSERT INTO Tytul (Numer, DataWystawienia, IdUrzadSkarbowy) VALUES ('TW/1', '2024-03-01 10:00:00', 1), ('TW/2', '2024-03-31 18:00:00', 1), "
+                + "('TW/3', '2024-03-20 10:00:00', 2), ('TW/4', '2024-04-01 09:00:00', 1)");
+            FormDriver.Click(fMain, "tbRefresh");
+            using (new DialogAnswerer(
+                fZakres =>
+                {
+                    FormDriver.Field<DateTimePicker>(fZakres, "dateDataOd").Value = new DateTime(2024, 3, 1, 12, 0, 0);
+                    FormDriver.Field<DateTimePicker>(fZakres, "dateDataDo").Value = new DateTime(2024, 3, 31, 8, 0, 0);
+                    FormDriver.Click(fZakres, "bUrzadSkarbowy");
+                    FormDriver.Click(fZakres, "bOK");
+                },
+                fUrzedy =>
+                {
+                    FormDriver.Field<ComboBox>(fUrzedy, "comWojewodztwo").SelectedValue = "mazowieckie";
+                    var grid = FormDriver.Field<DataGridView>(fUrzedy, "dgUrzedySkarbowe");
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    FormDriver.Click(fUrzedy, "bOK");
+                },
+                fRaport =>
+                {
+                    var viewer = FormDriver.Field<Control>(fRaport, "reportViewer");
+                    var source = (BindingSource)((DataGridView)viewer.Controls.Find("DSTytul_Wydruk", true)[0]).DataSource;
+                    rows = source.Cast<System.Data.DataRowView>().Select(row => row["Numer"].ToString()).ToArray();
+                    parameters = ((ListBox)viewer.Controls.Find("reportParameters", true)[0]).Items.Cast<string>().ToArray();
+                    fRaport.Close();
+                }))
+            {
+                FormDriver.Click(fMain, "ewidencjaTytułówToolStripMenuItem");
+            }
+        }
+
+        Assert.Equal(new[] { "TW/1", "TW/2" }, rows);
+        Assert.Equal(new[] { "DataOd: " + new DateTime(2024, 3, 1).ToShortDateString(), "DataDo: " + new DateTime(2024, 3, 31).ToShortDateString(),
+            "IdUrzadSkarbowy: 1", "NazwaUrzadSkarbowy: US Radom" }, parameters);
+    }
+
+    [Fact]
+    public void AChangedParameterIsSavedAndReadBackInRowParametr()
+    {
+        using (var fMain = FormDriver.StartMain())
+        {
+            using (new DialogAnswerer(fParametr =>
+            {
+                FormDriver.Field<TabControl>(fParametr, "tcParametr").SelectedTab = FormDriver.Field<TabPage>(fParametr, "tpWierzyciel");
+                Type(fParametr, "txtNazwaBanku", "Bank Polski");
+                FormDriver.Field<CheckBox>(fParametr, "chkWydrukCiagly").Checked = true;
+                FormDriver.Click(fParametr, "bOK");
+            }))
+            {
+                FormDriver.Click(fMain, "parametryToolStripMenuItem");
+            }
+
+            Assert.Equal("Bank Polski|T", fMain.rowParametr["NazwaBanku"] + "|" + fMain.rowParametr["WydrukCiagly"]);
+        }
+        Assert.Equal("Bank Polski|T", TestDb.Sql("SELECT NazwaBanku || '|' || WydrukCiagly FROM Parametr"));
+    }
+
+    [Fact]
+    public void GetNextCodeAppliesTheNumberingPatternSetInTheParameters()
+    {
+        string shown = null;
+        using (var fMain = FormDriver.StartMain())
+        {
+            using (new DialogAnswerer(fParametr =>
+            {
+                FormDriver.Field<TabControl>(fParametr, "tcParametr").SelectedTab = FormDriver.Field<TabPage>(fParametr, "tpNumeracja");
+                FormDriver.Field<TextBox>(fParametr, "txtKolejnyNumer").Text = "42";
+                FormDriver.Field<TextBox>(fParametr, "txtDlugoscNumeru").Text = "5";
+                FormDriver.Field<CheckBox>(fParametr, "chkWypelniajZerami").Checked = true;
+                FormDriver.Field<TextBox>(fParametr, "txtWzorzec").Text = "TW/#/K";
+                FormDriver.Click(fParametr, "bOK");
+            }))
+            {
+                FormDriver.Click(fMain, "parametryToolStripMenuItem");
+            }
+
+            using (new DialogAnswerer(fTytul =>
+            {
+                shown = FormDriver.Field<TextBox>(fTytul, "txtNumer").Text;
+                FormDriver.Click(fTytul, "bOK");
+            }))
+            {
+                FormDriver.Click(fMain, "tbAdd");
+            }
+        }
+
+        Assert.Equal("TW/00042/K", shown);
+        Assert.Equal("TW/00042/K", TestDb.Sql("SELECT Numer FROM Tytul"));
+        Assert.Equal(43L, TestDb.Sql("SELECT KolejnyNumer FROM ParametrNumeracja WHERE Kod = 'Tytul'"));
     }
 }

@@ -990,7 +990,9 @@ namespace TytulyWykonawcze
 						if (peldeLorDataSet.HasChanges())
 						{
 							parametrNumeracjaTableAdapter.Update(peldeLorDataSet.ParametrNumeracja);
-							peldeLorDataSet.AcceptChanges();
+							// Only this table: under Mono the DataSet's AcceptChanges also drops the title row
+							// that tbAdd and the import have added but not yet ended when they call GetNextCode.
+							peldeLorDataSet.ParametrNumeracja.AcceptChanges();
 						}
 						break;
 				
