@@ -33,30 +33,34 @@ public class DialogTests
     {
         int claimsShown = -1;
         using (var fMain = StartWithTitle())
-        using (new DialogAnswerer(
-            fTytul =>
-            {
-                FormDriver.Field<TabControl>(fTytul, "tcTytul").SelectedTab = FormDriver.Field<TabPage>(fTytul, "tpTytul_E");
-                FormDriver.Click(fTytul, "bAdd_E");
-                claimsShown = FormDriver.Field<DataGridView>(fTytul, "dgTytul_E").Rows.Count;
-                FormDriver.Click(fTytul, "bOK");
-            },
-            fTytulE =>
-            {
-                FormDriver.Field<TextBox>(fTytulE, "txtE1_KwotaNaleznosci").Text = "1250";
-                FormDriver.Field<TextBox>(fTytulE, "txtE3_KwotaOdsetek").Text = "30";
-                var date = FormDriver.Field<DateTimePicker>(fTytulE, "dateE2_DataOdsetek");
-                date.Value = new DateTime(2024, 2, 15);
-                date.Checked = true;
-                FormDriver.Click(fTytulE, "bOK");
-            }))
         {
-            FormDriver.Click(fMain, "tbEdit");
+            TestDb.Sql("INSERT INTO TytulE (IdTytul, E1_KwotaNaleznosci, E2_Ustawiona) VALUES (1, 100, 'N')");
+            using (new DialogAnswerer(
+                fTytul =>
+                {
+                    FormDriver.Field<TabControl>(fTytul, "tcTytul").SelectedTab = FormDriver.Field<TabPage>(fTytul, "tpTytul_E");
+                    FormDriver.Click(fTytul, "bAdd_E");
+                    claimsShown = FormDriver.Field<DataGridView>(fTytul, "dgTytul_E").Rows.Count;
+                    FormDriver.Click(fTytul, "bOK");
+                },
+                fTytulE =>
+                {
+                    FormDriver.Field<TextBox>(fTytulE, "txtE1_KwotaNaleznosci").Text = "1250";
+                    FormDriver.Field<TextBox>(fTytulE, "txtE3_KwotaOdsetek").Text = "30";
+                    var date = FormDriver.Field<DateTimePicker>(fTytulE, "dateE2_DataOdsetek");
+                    date.Value = new DateTime(2024, 2, 15);
+                    date.Checked = true;
+                    FormDriver.Click(fTytulE, "bOK");
+                }))
+            {
+                FormDriver.Click(fMain, "tbEdit");
+            }
         }
 
-        Assert.Equal(1, claimsShown);
+        Assert.Equal(2, claimsShown);
+        Assert.Equal("100.0|N", TestDb.Sql("SELECT E1_KwotaNaleznosci || '|' || E2_Ustawiona FROM TytulE WHERE IdTytulE = 1"));
         Assert.Equal("1|1250.0|30.0|T|2024-02-15|N", TestDb.Sql(
-            "SELECT IdTytul || '|' || E1_KwotaNaleznosci || '|' || E3_KwotaOdsetek || '|' || E2_Ustawiona || '|' || substr(E2_DataOdsetek, 1, 10) || '|' || E4_Ustawiona FROM TytulE"));
+            "SELECT IdTytul || '|' || E1_KwotaNaleznosci || '|' || E3_KwotaOdsetek || '|' || E2_Ustawiona || '|' || substr(E2_DataOdsetek, 1, 10) || '|' || E4_Ustawiona FROM TytulE WHERE IdTytulE = 2"));
     }
 
     [Fact]
@@ -174,6 +178,8 @@ public class DialogTests
                 FormDriver.Click(fMain, "parametryToolStripMenuItem");
             }
 
+            TestDb.Sql("INSERT INTO Tytul (Numer) VALUES ('TW/1')");
+            FormDriver.Click(fMain, "tbRefresh");
             using (new DialogAnswerer(fTytul =>
             {
                 shown = FormDriver.Field<TextBox>(fTytul, "txtNumer").Text;
@@ -185,7 +191,7 @@ public class DialogTests
         }
 
         Assert.Equal("TW/00042/K", shown);
-        Assert.Equal("TW/00042/K", TestDb.Sql("SELECT Numer FROM Tytul"));
+        Assert.Equal("TW/1,TW/00042/K", TestDb.Sql("SELECT group_concat(Numer) FROM (SELECT Numer FROM Tytul ORDER BY IdTytul)"));
         Assert.Equal(43L, TestDb.Sql("SELECT KolejnyNumer FROM ParametrNumeracja WHERE Kod = 'Tytul'"));
     }
 }

@@ -188,6 +188,8 @@ namespace TytulyWykonawcze
 				{
 					case PlanConst.viewTytul:
 						tytulBindingSource.AddNew();
+						// Mono's AddNew leaves the position where it was; the new row is the last one.
+						tytulBindingSource.MoveLast();
 						DataRowView rowNew = (DataRowView) tytulBindingSource.Current;
 						SetNewTytulDefaults(rowNew);
 						currentCode = GetNextCode("Tytul", ref nextRecId);

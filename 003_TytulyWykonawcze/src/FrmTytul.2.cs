@@ -288,6 +288,8 @@ namespace TytulyWykonawcze
         {
 
             tytulEBindingSource.AddNew();
+            // Mono's AddNew leaves the position where it was; the new row is the last one.
+            tytulEBindingSource.MoveLast();
 
             DataRowView view = (DataRowView)tytulEBindingSource.Current;
 
