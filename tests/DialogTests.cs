@@ -20,7 +20,7 @@ public class DialogTests
         return fMain;
     }
 
-    /// <summary>Types into a bound text box and leaves it, so that its binding writes the row.</summary>
+    /// <summary>Types into a bound text box; its binding writes the row, as leaving the box would.</summary>
     static void Type(Form form, string name, string text)
     {
         var box = FormDriver.Field<TextBox>(form, name);
