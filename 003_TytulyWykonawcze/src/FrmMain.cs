@@ -187,7 +187,6 @@ namespace TytulyWykonawcze
 				switch (planCurrency.viewIndex)
 				{
 					case PlanConst.viewTytul:
-						// numer przed AddNew: zapis numeracji (AcceptChanges całego DataSet) odrzuca niezapisany nowy wiersz;
 						// Position ustawiana jawnie, bo BindingSource.AddNew pod Mono nie przechodzi na nowy wiersz
 						currentCode = GetNextCode("Tytul", ref nextRecId);
 						tytulBindingSource.Position = tytulBindingSource.IndexOf(tytulBindingSource.AddNew());
@@ -992,7 +991,9 @@ namespace TytulyWykonawcze
 						if (peldeLorDataSet.HasChanges())
 						{
 							parametrNumeracjaTableAdapter.Update(peldeLorDataSet.ParametrNumeracja);
-							peldeLorDataSet.AcceptChanges();
+							// Only this table: under Mono the DataSet's AcceptChanges also drops the title row
+							// that tbAdd and the import have added but not yet ended when they call GetNextCode.
+							peldeLorDataSet.ParametrNumeracja.AcceptChanges();
 						}
 						break;
 				
