@@ -96,6 +96,33 @@ public class DialogTests
     }
 
     [Fact]
+    public void AContractorPickedFromTheListIsCopiedIntoAnObligor()
+    {
+        using (var fMain = StartWithTitle())
+        {
+            TestDb.Sql("INSERT INTO Kontrahent (Kod, Nazwa, Imie, Nazwisko, Miejscowosc, NIP, OsobaFizyczna) VALUES ('K2', '', 'Jan', 'Nowak', 'Kielce', '222', 'T')");
+            using (new DialogAnswerer(
+                fTytul =>
+                {
+                    FormDriver.Click(fTytul, "bNextA");
+                    FormDriver.Click(fTytul, "bAdd_A");
+                    FormDriver.Click(fTytul, "bOK");
+                },
+                fTytulA =>
+                {
+                    FormDriver.Click(fTytulA, "bKontrahentLista_A");
+                    FormDriver.Click(fTytulA, "bOK");
+                },
+                fLista => FormDriver.Click(fLista, "bOK")))
+            {
+                FormDriver.Click(fMain, "tbEdit");
+            }
+        }
+
+        Assert.Equal("1|F|Jan|Nowak|Kielce|222", TestDb.Sql("SELECT IdTytul || '|' || A1_RodzajZobowiazanego || '|' || A3_Imie || '|' || A4_Nazwisko || '|' || A12_Miejscowosc || '|' || A15_NIP FROM TytulA"));
+    }
+
+    [Fact]
     public void TheRegisterListsOnlyTheTitlesOfTheChosenDatesAndOffice()
     {
         string[] rows = null, parameters = null;

@@ -230,6 +230,9 @@ namespace TytulyWykonawcze
                     // changes the checkbox.
                     if (fKontrahentLista.rowKontrahent["DataUrodzenia"] != DBNull.Value)
                         this.dateDataUrodzenia.Value = (DateTime)fKontrahentLista.rowKontrahent["DataUrodzenia"];
+                    // Under Mono a binding takes a text box's value only when the box loses focus.
+                    foreach (Binding binding in this.BindingContext[this.formBindingSource].Bindings)
+                        binding.WriteValue();
                 }
             // A form shown with ShowDialog is not disposed on close, so it is disposed here
             // whatever the result.

@@ -780,6 +780,9 @@ namespace TytulyWykonawcze
                     txtREGON.Text = fListKontrahent.rowKontrahent["REGON"].ToString();
                     txtNumerTelefonu.Text = fListKontrahent.rowKontrahent["NumerTelefonu"].ToString();
                     txtEmail.Text = fListKontrahent.rowKontrahent["Email"].ToString();
+                    // Under Mono a binding takes a text box's value only when the box loses focus.
+                    foreach (Binding binding in this.BindingContext[this.formBindingSource].Bindings)
+                        binding.WriteValue();
                 }
             }
             // A form shown with ShowDialog is not disposed when it closes, so it is disposed here.
