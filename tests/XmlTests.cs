@@ -41,8 +41,16 @@ public class XmlTests
         var fMain = new FrmMain();
         fMain.Show();
         Application.DoEvents();
-        fMain.LicenseLevel = 1;
+        SetPro(fMain);
         return fMain;
+    }
+
+    /// <summary>PRO level, and the XML folders of Parametry set to the temp folder: without them Mono's file dialog
+    /// opens the folder it remembers from an earlier run and, where that folder is gone, stops on a message.</summary>
+    static void SetPro(FrmMain fMain)
+    {
+        fMain.LicenseLevel = 1;
+        fMain.rowParametr["FolderZapisuXml"] = fMain.rowParametr["FolderOtwieraniaXml"] = Path.GetTempPath();
     }
 
     static string NewPath() => Path.Combine(Path.GetTempPath(), "tw-xml-" + Guid.NewGuid().ToString("N") + ".xml");
@@ -185,7 +193,7 @@ public class XmlTests
                     Assert.Equal(new[] { "Polecenie dostępne w wersji PRO" }, answers.Texts);
                 }
 
-            fMain.LicenseLevel = 1;
+            SetPro(fMain);
             string path = NewPath();
             File.WriteAllText(path, "<TYTULY />");
             using (var answers = new DialogAnswerer(FileName(fMain, "openFileDialog", path)))
