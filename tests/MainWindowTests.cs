@@ -178,6 +178,54 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void AfterATabClickTheToolbarActsOnThatTabsList()
+    {
+        using (var fMain = StartMain())
+        {
+            TestDb.Sql("INSERT INTO Kontrahent (Kod) VALUES ('K1')");
+            TestDb.Sql("INSERT INTO Kontrahent (Kod) VALUES ('K2')");
+            TestDb.Sql("INSERT INTO Tytul (Numer) VALUES ('T1')");
+            Click(fMain, "tbRefresh");
+            Click(fMain, "kontrahenciToolStripMenuItem");
+            Click(fMain, "tbRefresh");
+            Click(fMain, "tytułyToolStripMenuItem1");
+            var tcMain = Field<TabControl>(fMain, "tcMain");
+            tcMain.SelectedTab = Field<TabPage>(fMain, "tpKontrahenci");
+            var contractors = Field<BindingSource>(fMain, "kontrahentBindingSource");
+            contractors.Position = contractors.Find("Kod", "K2");
+            Assert.Equal(new[] { "Usunąć rekord ?" }, ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes)));
+            Assert.Equal("K1", TestDb.Sql("SELECT group_concat(Kod) FROM Kontrahent"));
+            Assert.Equal("T1", TestDb.Sql("SELECT group_concat(Numer) FROM Tytul"));
+
+            tcMain.SelectedTab = Field<TabPage>(fMain, "tpUzytkownik");
+            Assert.Equal(new[] { "Użytkownik - dodawanie" }, ClickAnswering(fMain, "tbAdd", With(DialogResult.Cancel)));
+        }
+    }
+
+    [Fact]
+    public void AfterACancelledEditTheBoxesUnderTheListShowTheStoredRow()
+    {
+        using (var fMain = StartMain())
+        {
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtNumer", "TW/1"));
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtNumer", "TW/2"));
+            var titles = Field<BindingSource>(fMain, "tytulBindingSource");
+            titles.Position = titles.Find("Numer", "TW/2");
+            ClickAnswering(fMain, "tbEdit", f => { Type(f, "txtNumer", "P7-CANCEL"); Click(f, "bCancel"); });
+            Assert.Equal("TW/1,TW/2", TestDb.Sql("SELECT group_concat(Numer) FROM Tytul"));
+            Assert.Equal("TW/2", Field<Control>(fMain, "numerTextBox").Text);
+
+            Click(fMain, "kontrahenciToolStripMenuItem");
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtKod", "K1", "txtNazwa", "Firma 1"));
+            ClickAnswering(fMain, "tbAdd", FillAndOk("txtKod", "K2", "txtNazwa", "Firma 2"));
+            var contractors = Field<BindingSource>(fMain, "kontrahentBindingSource");
+            contractors.Position = contractors.Find("Kod", "K1");
+            ClickAnswering(fMain, "tbEdit", f => { Type(f, "txtNazwa", "Zmiana"); Click(f, "bCancel"); });
+            Assert.Equal("Firma 1", Field<Control>(fMain, "nazwaTextBox").Text);
+        }
+    }
+
+    [Fact]
     public void APROCommandAnswersThatItIsInThePROVersion()
     {
         using (var fMain = StartMain())

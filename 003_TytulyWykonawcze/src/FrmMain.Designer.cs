@@ -472,6 +472,7 @@ namespace TytulyWykonawcze
             this.tcMain.SelectedIndex = 0;
             this.tcMain.Size = new System.Drawing.Size(1024, 629);
             this.tcMain.TabIndex = 0;
+            this.tcMain.SelectedIndexChanged += new System.EventHandler(this.tcMain_SelectedIndexChanged);
             // 
             // tpTytuly
             // 

@@ -534,6 +534,11 @@ namespace TytulyWykonawcze
 
         }
 
+		private void tcMain_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			planCurrency.viewIndex = (byte) tcMain.SelectedIndex;
+		}
+
 		private void podatkoweToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			EditStawkaOdsetekPodatkowych();		
@@ -657,11 +662,11 @@ namespace TytulyWykonawcze
 			var frmTytul = new FrmTytul(this, rowAction, tytulBindingSource);
 			if (frmTytul.ShowDialog() != DialogResult.OK)
 			{
-				tytulBindingSource.CancelEdit();
 				if (rowAction == 2)
 				{
 					currentRow.RejectChanges();
 				}
+				tytulBindingSource.CancelEdit();
 				if (currentRow.HasErrors)
 				{
 					currentRow.ClearErrors();
@@ -697,11 +702,11 @@ namespace TytulyWykonawcze
 			var frmKontrahent = new FrmKontrahent(this, null, rowAction, kontrahentBindingSource);
 			if (frmKontrahent.ShowDialog() != DialogResult.OK)
 			{
-				kontrahentBindingSource.CancelEdit();
 				if (rowAction == 2)
 				{
 					currentRow.RejectChanges();
 				}
+				kontrahentBindingSource.CancelEdit();
 				if (currentRow.HasErrors)
 				{
 					currentRow.ClearErrors();
