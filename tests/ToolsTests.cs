@@ -39,7 +39,7 @@ public class ToolsTests
 
     static readonly Action<Form> Ok = DialogAnswerer.With(DialogResult.OK);
 
-    /// <summary>Types into cells of a grid row (the new row: grid.NewRowIndex), cell after cell, as a user does.</summary>
+    /// <summary>Types into cells of a grid row (a new one: the blank last row), cell after cell, as a user does.</summary>
     static void TypeRow(DataGridView grid, int row, params (string Column, object Value)[] cells)
     {
         grid.Focus();
@@ -54,7 +54,7 @@ public class ToolsTests
     }
 
     static string[] Column(DataGridView grid, string column) =>
-        grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == column).FormattedValue.ToString()).ToArray();
+        grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells.Cast<DataGridViewCell>().Single(c => c.OwningColumn.DataPropertyName == column).FormattedValue.ToString()).Where(v => v != "").ToArray();
 
     [Fact]
     public void GetNextCodeCountsFillsAndCutsThroughTheNumberingRow()
@@ -127,7 +127,7 @@ public class ToolsTests
                 combo.SelectedValue = "dolnośląskie";
                 other = Column(grid, "Nazwa");
                 combo.SelectedValue = "mazowieckie";
-                TypeRow(grid, grid.NewRowIndex, ("Kod", "1436"), ("Wojewodztwo", "mazowieckie"), ("Nazwa", "US Warszawa-Ursynów"));
+                TypeRow(grid, grid.Rows.Count - 1, ("Kod", "1436"), ("Wojewodztwo", "mazowieckie"), ("Nazwa", "US Warszawa-Ursynów"));
                 FormDriver.Click(f, "bOK");
             });
             Assert.Equal(new[] { "US Warszawa-Mokotów" }, listed);
@@ -139,10 +139,31 @@ public class ToolsTests
         }
     }
 
+    [Fact]
+    public void OnAFreshDatabaseTheListedProvinceIsShownAndTwoOfficesAreTypedInOneOpening()
+    {
+        using (var fMain = FormDriver.StartMain())
+        {
+            string shown = null;
+            ClickAnswering(fMain, "urzędySkarboweToolStripMenuItem", f =>
+            {
+                var grid = FormDriver.Field<DataGridView>(f, "dgUrzedySkarbowe");
+                var combo = FormDriver.Field<ComboBox>(f, "comWojewodztwo");
+                shown = combo.Text;
+                combo.SelectedValue = "lubelskie";
+                TypeRow(grid, grid.Rows.Count - 1, ("Kod", "0601"), ("Nazwa", "US Lublin"));
+                TypeRow(grid, grid.Rows.Count - 1, ("Kod", "0602"), ("Nazwa", "US Chełm"));
+                FormDriver.Click(f, "bOK");
+            });
+            Assert.Equal("dolnośląskie", shown);
+            Assert.Equal("0601 US Lublin lubelskie, 0602 US Chełm lubelskie", TestDb.Sql("SELECT group_concat(Kod||' '||Nazwa||' '||Wojewodztwo, ', ') FROM UrzadSkarbowy"));
+        }
+    }
+
     [Theory]
     [InlineData("ustawoweToolStripMenuItem", "dgOdsetkiUstawowe", "StawkaOdsetek")]
     [InlineData("podatkoweToolStripMenuItem", "dgOdsetkiPodatkowe", "StawkaOdsetekPodatkowych")]
-    public void AnInterestRateIsAddedBesideTheListedOnesAndSaved(string menuItem, string gridName, string table)
+    public void TwoInterestRatesAreAddedBesideTheListedOnesInOneOpeningAndSaved(string menuItem, string gridName, string table)
     {
         using (var fMain = StartMainAfter("INSERT INTO " + table + " (OdDaty, Stawka) VALUES ('2023-01-01 00:00:00', 12.25)"))
         {
@@ -151,12 +172,14 @@ public class ToolsTests
             {
                 var grid = FormDriver.Field<DataGridView>(f, gridName);
                 listed = Column(grid, "Stawka");
-                TypeRow(grid, grid.NewRowIndex, ("OdDaty", new DateTime(2024, 1, 1).ToShortDateString()), ("Stawka", 11.25.ToString()));
+                TypeRow(grid, grid.Rows.Count - 1, ("OdDaty", new DateTime(2024, 1, 1).ToShortDateString()), ("Stawka", 11.25.ToString()));
+                TypeRow(grid, grid.Rows.Count - 1, ("OdDaty", new DateTime(2024, 7, 1).ToShortDateString()), ("Stawka", 9.5.ToString()));
                 FormDriver.Click(f, "bOK");
             });
             Assert.Equal(new[] { 12.25.ToString() }, listed);
             Assert.Equal(11.25, TestDb.Sql("SELECT Stawka FROM " + table + " WHERE OdDaty = '2024-01-01 00:00:00'"));
-            Assert.Equal(2L, TestDb.Sql("SELECT count(*) FROM " + table));
+            Assert.Equal(9.5, TestDb.Sql("SELECT Stawka FROM " + table + " WHERE OdDaty = '2024-07-01 00:00:00'"));
+            Assert.Equal(3L, TestDb.Sql("SELECT count(*) FROM " + table));
         }
     }
 

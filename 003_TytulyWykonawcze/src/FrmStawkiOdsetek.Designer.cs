@@ -133,6 +133,7 @@ namespace TytulyWykonawcze
             this.dgOdsetkiUstawowe.Size = new System.Drawing.Size(357, 390);
             this.dgOdsetkiUstawowe.TabIndex = 12;
             this.dgOdsetkiUstawowe.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgOdsetkiUstawowe_DataError);
+            this.dgOdsetkiUstawowe.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgOdsetkiUstawowe_CellBeginEdit);
             // 
             // odDatyDataGridViewTextBoxColumn
             // 

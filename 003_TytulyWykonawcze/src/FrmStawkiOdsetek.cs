@@ -17,11 +17,11 @@ namespace TytulyWykonawcze
         {
             try
             {
-                // Under Mono a grid that shows its new row while its list is filled puts that row in a
-                // data row's place and adds a blank row: the new row is hidden during the fill.
+                // Mono's grid loses or misplaces what is typed into its own new row, so a blank data row
+                // stands in for it at the end of the list.
                 dgOdsetkiUstawowe.AllowUserToAddRows = false;
                 stawkaOdsetekTableAdapter.Fill(peldeLorDataSet.StawkaOdsetek);             
-                dgOdsetkiUstawowe.AllowUserToAddRows = true;
+                peldeLorDataSet.StawkaOdsetek.Rows.Add(peldeLorDataSet.StawkaOdsetek.NewRow());
             }
             catch (Exception x)
             {
@@ -39,6 +39,13 @@ namespace TytulyWykonawcze
             }
         }
 
+        private void dgOdsetkiUstawowe_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            // Typing into the blank last row adds the next blank row below it.
+            if (e.RowIndex == dgOdsetkiUstawowe.Rows.Count - 1)
+                peldeLorDataSet.StawkaOdsetek.Rows.Add(peldeLorDataSet.StawkaOdsetek.NewRow());
+        }
+
         private void bOK_Click(object sender, EventArgs e)
         {
             try
@@ -46,7 +53,7 @@ namespace TytulyWykonawcze
                 // Commits the row still being edited in the grid; otherwise Update would not see
                 // it.
                 this.stawkaOdsetekBindingSource.EndEdit();
-                // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+                // Blank rows are not saved.
                 foreach (System.Data.DataRow row in peldeLorDataSet.StawkaOdsetek.Select("OdDaty IS NULL AND Stawka IS NULL")) row.Delete();
                 this.stawkaOdsetekTableAdapter.Update(this.peldeLorDataSet.StawkaOdsetek);
                 peldeLorDataSet.AcceptChanges();                

@@ -140,6 +140,7 @@ namespace TytulyWykonawcze
             this.dgOdsetkiPodatkowe.Size = new Size(0x165, 390);
             this.dgOdsetkiPodatkowe.TabIndex = 12;
             this.dgOdsetkiPodatkowe.DataError += new DataGridViewDataErrorEventHandler(this.dgOdsetkiPodatkowe_DataError);
+            this.dgOdsetkiPodatkowe.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.dgOdsetkiPodatkowe_CellBeginEdit);
             this.panel1.BackColor = SystemColors.GradientInactiveCaption;
             this.panel1.BorderStyle = BorderStyle.FixedSingle;
             this.panel1.Controls.Add(this.pictureBox1);
@@ -228,7 +229,7 @@ namespace TytulyWykonawcze
                 // Commits the edit still open in the grid so that the row being typed is included
                 // in the save.
                 this.stawkaOdsetekPodatkowychBindingSource.EndEdit();
-                // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+                // Blank rows are not saved.
                 foreach (DataRow row in this.peldeLorDataSet.StawkaOdsetekPodatkowych.Select("OdDaty IS NULL AND Stawka IS NULL")) row.Delete();
                 this.stawkaOdsetekPodatkowychTableAdapter.Update(this.peldeLorDataSet.StawkaOdsetekPodatkowych);
                 this.peldeLorDataSet.AcceptChanges();
@@ -251,15 +252,22 @@ namespace TytulyWykonawcze
             }
         }
 
+        private void dgOdsetkiPodatkowe_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            // Typing into the blank last row adds the next blank row below it.
+            if (e.RowIndex == this.dgOdsetkiPodatkowe.Rows.Count - 1)
+                this.peldeLorDataSet.StawkaOdsetekPodatkowych.Rows.Add(this.peldeLorDataSet.StawkaOdsetekPodatkowych.NewRow());
+        }
+
         private void FrmStawkiOdsetekPodatkowych_Load(object sender, EventArgs e)
         {
             try
             {
-                // Under Mono a grid that shows its new row while its list is filled puts that row in a
-                // data row's place and adds a blank row: the new row is hidden during the fill.
+                // Mono's grid loses or misplaces what is typed into its own new row, so a blank data row
+                // stands in for it at the end of the list.
                 this.dgOdsetkiPodatkowe.AllowUserToAddRows = false;
                 this.stawkaOdsetekPodatkowychTableAdapter.Fill(this.peldeLorDataSet.StawkaOdsetekPodatkowych);
-                this.dgOdsetkiPodatkowe.AllowUserToAddRows = true;
+                this.peldeLorDataSet.StawkaOdsetekPodatkowych.Rows.Add(this.peldeLorDataSet.StawkaOdsetekPodatkowych.NewRow());
             }
             catch (Exception exception)
             {

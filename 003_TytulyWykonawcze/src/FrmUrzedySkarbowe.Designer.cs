@@ -191,6 +191,7 @@ namespace TytulyWykonawcze
       this.dgUrzedySkarbowe.Size = new System.Drawing.Size(730, 331);
       this.dgUrzedySkarbowe.TabIndex = 12;
       this.dgUrzedySkarbowe.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dgUrzedySkarbowe_DataError);
+      this.dgUrzedySkarbowe.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgUrzedySkarbowe_CellBeginEdit);
       // 
       // urzadSkarbowyBindingSource
       // 

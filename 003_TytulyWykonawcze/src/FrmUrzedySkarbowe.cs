@@ -23,8 +23,8 @@ namespace TytulyWykonawcze
     {
       try
       {
-        // Under Mono a grid that shows its new row while its list is filled or filtered puts that row
-        // in a data row's place and adds blank rows: the new row is hidden until the filter is set.
+        // Mono's grid loses or misplaces what is typed into its own new row, so in edit mode a blank
+        // data row of the listed province stands in for it (comWojewodztwo_SelectedIndexChanged).
         this.dgUrzedySkarbowe.AllowUserToAddRows = false;
         urzadSkarbowyTableAdapter.Fill(this.peldeLorDataSet.UrzadSkarbowy);
         wojewodztwoTableAdapter.Fill(this.peldeLorDataSet.Wojewodztwo);
@@ -47,6 +47,8 @@ namespace TytulyWykonawcze
             this.wojewodztwoBindingSource.Position = pos;
           }
         }
+        // The box shows the province whose offices are listed (under Mono it stays blank otherwise).
+        this.comWojewodztwo.SelectedIndex = this.wojewodztwoBindingSource.Position;
       }
       catch (Exception ex)
       {
@@ -61,6 +63,12 @@ namespace TytulyWykonawcze
         nxLibraryWin.NXMessages.ShowException(e.Exception);
       }
     }
+    private void dgUrzedySkarbowe_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+    {
+      // Typing into the blank last row adds the next blank row below it.
+      if (e.RowIndex == this.dgUrzedySkarbowe.Rows.Count - 1)
+        this.peldeLorDataSet.UrzadSkarbowy.Rows.Add(this.peldeLorDataSet.UrzadSkarbowy.NewRow());
+    }
     private void bOK_Click(object sender, EventArgs e)
     {
       if (this.editMode)
@@ -70,7 +78,7 @@ namespace TytulyWykonawcze
           // Commits the grid's pending cell edit into the row; without it the last edit would not
           // reach Update.
           this.urzadSkarbowyBindingSource.EndEdit();
-          // Under Mono entering the grid's new row also adds a blank row, which is not saved.
+          // Blank rows are not saved.
           foreach (DataRow row in this.peldeLorDataSet.UrzadSkarbowy.Select("Kod IS NULL AND Nazwa IS NULL")) row.Delete();
           this.urzadSkarbowyTableAdapter.Update(this.peldeLorDataSet.UrzadSkarbowy);
           this.peldeLorDataSet.AcceptChanges();
@@ -106,11 +114,16 @@ namespace TytulyWykonawcze
     {
       if ((comWojewodztwo.SelectedValue != null) && (comWojewodztwo.SelectedValue != (object)""))
       {
-        dgUrzedySkarbowe.AllowUserToAddRows = false;
         // Apostrophes are doubled so a name such as A'B gives Wojewodztwo = 'A''B' instead of
         // breaking the filter expression.
         urzadSkarbowyBindingSource.Filter = "Wojewodztwo = '" + comWojewodztwo.SelectedValue.ToString().Replace("'", "''") + "'";
-        dgUrzedySkarbowe.AllowUserToAddRows = editMode;
+        if (editMode)
+        {
+          // A new office takes the listed province; one blank row of it is kept at the end.
+          this.peldeLorDataSet.UrzadSkarbowy.Columns["Wojewodztwo"].DefaultValue = comWojewodztwo.SelectedValue;
+          foreach (DataRow row in this.peldeLorDataSet.UrzadSkarbowy.Select("Kod IS NULL AND Nazwa IS NULL")) row.Delete();
+          this.peldeLorDataSet.UrzadSkarbowy.Rows.Add(this.peldeLorDataSet.UrzadSkarbowy.NewRow());
+        }
         dgUrzedySkarbowe.Refresh();
       }
     }
