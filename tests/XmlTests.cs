@@ -134,6 +134,31 @@ public class XmlTests
     }
 
     [Fact]
+    public void UnderADateFilterACopyAndAnImportMakeANewTitleAndLeaveTheListedOneAlone()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            FormDriver.Field<DateTimePicker>(fMain, "dateDataOd").Value = FormDriver.Field<DateTimePicker>(fMain, "dateDataDo").Value = new DateTime(2024, 3, 5);
+            FormDriver.Field<RadioButton>(fMain, "rbTytulFilter").Checked = true;
+            const string rows = "SELECT (SELECT count(*) FROM TytulA WHERE IdTytul = {0})||' '||(SELECT count(*) FROM TytulC WHERE IdTytul = {0})||' '||(SELECT group_concat(E1_KwotaNaleznosci) FROM TytulE WHERE IdTytul = {0})";
+            object shown = null;
+            using (new DialogAnswerer(CloseTitle(id => shown = id)))
+                FormDriver.Click(fMain, "utwórzKopięToolStripMenuItem");
+            Assert.Equal(4, Convert.ToInt32(shown));
+            Assert.Equal("2 1 100.5", TestDb.Sql(string.Format(rows, 4)));
+
+            string path = NewPath();
+            File.WriteAllText(path, "<TW1><Tytul><Numer>IMP/9</Numer></Tytul><Tytul_A><A><A4_Nazwisko>Importowany</A4_Nazwisko></A></Tytul_A><Tytul_E><E><E1_KwotaNaleznosci>77</E1_KwotaNaleznosci></E></Tytul_E></TW1>");
+            using (new DialogAnswerer(FileName(fMain, "openFileDialog", path), CloseTitle(id => shown = id)))
+                FormDriver.Click(fMain, "utwórzZPlikuXmlToolStripMenuItem");
+            Assert.Equal(5, Convert.ToInt32(shown));
+            Assert.Equal("IMP/9 Importowany", TestDb.Sql("SELECT Numer||' '||A4_Nazwisko FROM Tytul JOIN TytulA USING (IdTytul) WHERE IdTytul = 5"));
+            Assert.Equal("1 0 77.0", TestDb.Sql(string.Format(rows, 5)));
+            Assert.Equal("2 1 100.5", TestDb.Sql(string.Format(rows, 1)));
+        }
+    }
+
+    [Fact]
     public void MunicipalExportWritesTheSelectedTitlesWithTheirCodesAndOffices()
     {
         using (var fMain = StartWithTitles())
@@ -157,6 +182,30 @@ public class XmlTests
             // That message is not repeated by the next export.
             Export(fMain, "U", out texts, 0);
             Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, texts);
+        }
+    }
+
+    [Fact]
+    public void AnOfficeAddedInItsDictionaryIsExportedByNameWithoutARestart()
+    {
+        using (var fMain = StartWithTitles())
+        {
+            using (new DialogAnswerer(form =>
+            {
+                var grid = FormDriver.Field<DataGridView>(form, "dgUrzedySkarbowe");
+                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[2];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "US Nowy";
+                grid.EndEdit();
+                FormDriver.Click(form, "bOK");
+            }))
+                FormDriver.Click(fMain, "urzędySkarboweToolStripMenuItem");
+            TestDb.Sql("UPDATE Tytul SET IdUrzadSkarbowy = (SELECT IdUrzadSkarbowy FROM UrzadSkarbowy WHERE Nazwa = 'US Nowy') WHERE Numer = 'TW/2'");
+            FormDriver.Click(fMain, "tbRefresh");
+
+            XmlDocument xml = Export(fMain, "U", out List<string> texts, 1);
+            Assert.Equal(new[] { "Save As", "Zapisano plik tytułu." }, texts);
+            Assert.Equal("US Nowy", Text(xml, "//ORGAN"));
         }
     }
 

@@ -122,12 +122,11 @@ namespace TytulyWykonawcze
                 }
 
                 // dodanie rekordu tytułu
+                // The date filter is cleared first: the new title, dated today, must stay in the list
+                // that the dialog below edits.
+                tytulSetFilter(false);
                 tytulBindingSource.Position = tytulBindingSource.IndexOf(tytulBindingSource.AddNew());
 
-                // The position of the new row is saved here because the save and RefreshView below
-                // can move the binding source. It is restored before the row is read again, so the
-                // row that is re-read is the one with the IdTytul the database assigned.
-                pos = tytulBindingSource.Position;
                 rowNew = (DataRowView)(tytulBindingSource.Current);
                 SetNewTytulDefaults(rowNew);
 
@@ -237,7 +236,8 @@ namespace TytulyWykonawcze
                     // aktualizacja tabeli w pamięci
                     RefreshView(0);
 
-                    tytulBindingSource.Position = pos;
+                    // The row re-read is the one with the IdTytul the database assigned last.
+                    tytulBindingSource.Position = tytulBindingSource.Find("IdTytul", peldeLorDataSet.Tytul.Compute("MAX(IdTytul)", ""));
                     rowNew = (DataRowView)tytulBindingSource.Current;
                     // IdTytul exists only after the first save. The A, C and E child rows are
                     // linked to the title through this value, so they can only be added after this

@@ -747,6 +747,8 @@ namespace TytulyWykonawcze
 			FrmUrzedySkarbowe frmUrzadSkarbowy = new FrmUrzedySkarbowe(true, rowParametr["FiltrWojewodztwa"].ToString());
 			frmUrzadSkarbowy.ShowDialog();
 			frmUrzadSkarbowy.Dispose();
+			// The exports look office names up here: the offices are read again.
+			urzadSkarbowyTableAdapter.Fill(peldeLorDataSet.UrzadSkarbowy);
 		}
 		public int EditJednostka()
 		{
