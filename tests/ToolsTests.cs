@@ -40,7 +40,7 @@ public class ToolsTests
     static readonly Action<Form> Ok = DialogAnswerer.With(DialogResult.OK);
 
     /// <summary>Types into cells of a grid row (a new one: the blank last row), cell after cell, as a user does.</summary>
-    static void TypeRow(DataGridView grid, int row, params (string Column, object Value)[] cells)
+    internal static void TypeRow(DataGridView grid, int row, params (string Column, object Value)[] cells)
     {
         grid.Focus();
         foreach (var cell in cells)

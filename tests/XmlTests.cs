@@ -193,10 +193,7 @@ public class XmlTests
             using (new DialogAnswerer(form =>
             {
                 var grid = FormDriver.Field<DataGridView>(form, "dgUrzedySkarbowe");
-                grid.CurrentCell = grid.Rows[grid.Rows.Count - 1].Cells[2];
-                grid.BeginEdit(true);
-                grid.EditingControl.Text = "US Nowy";
-                grid.EndEdit();
+                ToolsTests.TypeRow(grid, grid.Rows.Count - 1, ("Nazwa", "US Nowy"));
                 FormDriver.Click(form, "bOK");
             }))
                 FormDriver.Click(fMain, "urzędySkarboweToolStripMenuItem");
