@@ -22,11 +22,10 @@ namespace nxLibraryWin
 		// get the arg value from the prefix
 		public string GetArg(string prefix)
 		{
-			// A match with nothing after the prefix leaves value empty, so the search goes on;
-			// with args "-f" and "-fa", prefix "-f" gives "a".
-			string value="";
-			// Index 0 is never searched; with args "-fx" and "-fout", prefix "-f" gives "out".
-			int i=1; // commence quit at 1
+			// null until a match; a match with nothing after the prefix gives "" and ends the search.
+			string value=null;
+			// The array holds no program name, so index 0 is the first argument.
+			int i=0; // commence quit at 0
 
 			// guard against malfunction
 			if (prefix.Length > 0)
@@ -35,7 +34,7 @@ namespace nxLibraryWin
 				try
 				{
 					// loop and read through the string arry
-					while (value == "" && i < args.Length)
+					while (value == null && i < args.Length)
 					{
 						// compare part of the string
 						if (args[i].StartsWith(prefix))
@@ -52,7 +51,7 @@ namespace nxLibraryWin
 
 			} // prefix test
 
-			return value;
+			return value ?? "";
 		} //method GetArg1
 
 
@@ -75,9 +74,9 @@ namespace nxLibraryWin
 		public bool IsArg(string prefix)
 		{
 			bool isarg=false;
-			// Index 0 is skipped here too; the match is exact and case-sensitive, so "-V" does not
+			// Index 0 is searched too; the match is exact and case-sensitive, so "-V" does not
 			// find "-v".
-			int i=1; // commence quit at 1
+			int i=0; // commence quit at 0
 
 			// guard against malfunction
 			if (prefix.Length > 0)

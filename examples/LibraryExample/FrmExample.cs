@@ -19,12 +19,12 @@ namespace LibraryExample
 
         private string jednostkaNazwa;
 
-        public FrmExample()
+        public FrmExample(string[] args)
         {
             InitializeComponent();
 
-            // Argument -jednostka:NAZWA; indeks 0 to sam program, którego NXRunArg nie przeszukuje.
-            NXRunArg runArg = new NXRunArg(Environment.GetCommandLineArgs());
+            // Argument -jednostka:NAZWA, z argumentów Main (bez nazwy programu).
+            NXRunArg runArg = new NXRunArg(args);
             jednostkaNazwa = runArg.GetArg("-jednostka:");
             if (jednostkaNazwa == "")
                 jednostkaNazwa = "Urząd Gminy Przykładowo";

@@ -10,11 +10,11 @@ namespace LibraryExample
     static class Program
     {
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new FrmExample());
+            Application.Run(new FrmExample(args));
         }
     }
 }
