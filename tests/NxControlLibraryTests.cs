@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -91,13 +92,27 @@ public class NxControlLibraryTests
             rep =>
             {
                 var viewer = Find<ReportViewer>(rep, "reportViewer");
-                rows = (DataTable)viewer.LocalReport.DataSources.Single(d => d.Name == "DTStatements").Value;
+                rows = (DataTable)((BindingSource)viewer.LocalReport.DataSources.Single(d => d.Name == "DSStatements").Value).DataSource;
                 parameters = Find<ListBox>(viewer, "reportParameters").Items.Cast<string>().ToArray();
                 rep.Close();
             }))
             frm.ShowDialog();
         Assert.Equal(new[] { "info", "ostrzeżenie" }, rows.Rows.Cast<DataRow>().Select(r => (string)r["Tresc"]));
         Assert.Equal(new[] { "Nazwa: Raport", "JednostkaNazwa: Gmina", "JednostkaAdres: Adres 1", "JednostkaNIP: 123" }, parameters);
+    }
+
+    [Fact]
+    public void ScriptThatFailsReportsTheErrorAndClosesItsProgressWindow()
+    {
+        string script = Path.GetTempFileName();
+        File.WriteAllText(script, "SELECT 1");
+        using (var answers = new DialogAnswerer())
+        {
+            // Nothing listens on port 1 of this machine, so opening the connection fails.
+            Assert.Equal(2, NXSQL.RunSQLSimpleScript(script, "Data Source=127.0.0.1,1;Connect Timeout=2"));
+            Assert.Single(answers.Texts);
+        }
+        Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmSplashOperation);
     }
 
     [Fact]

@@ -47,11 +47,9 @@ namespace nxControlLibrary
                     DTStatements.Rows.Add(DTStatementsRow);
                 }
 
-                // The name "DTStatements" must match a dataset declared in the embedded report,
-                // and the columns Typ, Data and Tresc must match its fields. This source is added
-                // alongside the two sources set up in the designer.
-                ReportDataSource DTStatementsDataSource = new ReportDataSource("DTStatements", DTStatements);
-                this.reportViewer.LocalReport.DataSources.Add(DTStatementsDataSource);
+                // The rows go to the binding source behind the report's "DSStatements" source set
+                // up in the designer; the columns Typ, Data and Tresc must match its fields.
+                this.DTStatementsBindingSource.DataSource = DTStatements;
                 this.reportViewer.LocalReport.Refresh();
 
                 IList<ReportParameter> parameters = new List<ReportParameter>();

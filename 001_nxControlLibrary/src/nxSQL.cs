@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using nxLibraryWin;
 
@@ -26,14 +28,14 @@ namespace nxControlLibrary
                 if (file.Exists)
                 {
                     // Create a string containing the contents of a SQL Script file.
-                    string sqlScript = file.OpenText().ReadToEnd();
+                    string sqlScript = File.ReadAllText(file.FullName);
 
-                    // Replace Go keywords with a semicolon to allow
+                    // Replace Go keywords (a line of their own) with a semicolon to allow
                     // multiple commands to be executed in a single batch.
-                    sqlScript = sqlScript.Replace("GO", ";");
+                    sqlScript = Regex.Replace(sqlScript, @"^\s*GO\s*$", ";", RegexOptions.Multiline);
 
                     // Split the script into separate commands.
-                    string[] sqlScriptCommands = sqlScript.Split(char.Parse(";"));
+                    string[] sqlScriptCommands = SplitCommands(sqlScript);
 
                     // Show ProgressBar
                     FrmSplashOperation frmSplash = new FrmSplashOperation();
@@ -46,29 +48,35 @@ namespace nxControlLibrary
                     SqlConnection conn = new SqlConnection(connName);
 
                     // No transaction here: commands run before a failing one stay applied. The
-                    // outer catch reports the error and returns 2.
-                    conn.Open();
-
-                    // Create command object
-                    SqlCommand cmd = conn.CreateCommand();
-                    cmd.Connection = conn;
-
-                    // Execute scripts written in SQL script file
-                    for (int i = 0; i < sqlScriptCommands.Length; i++)
+                    // outer catch reports the error and returns 2, after the finally below has
+                    // closed the connection and the progress window.
+                    try
                     {
-                        // Skips empty pieces, such as those produced by a trailing or doubled
-                        // separator.
-                        if (sqlScriptCommands[i] != "")
+                        conn.Open();
+
+                        // Create command object
+                        SqlCommand cmd = conn.CreateCommand();
+                        cmd.Connection = conn;
+
+                        // Execute scripts written in SQL script file
+                        for (int i = 0; i < sqlScriptCommands.Length; i++)
                         {
-                            cmd.CommandText = sqlScriptCommands[i];
-                            cmd.ExecuteNonQuery();
+                            // Skips empty pieces, such as those produced by a trailing or doubled
+                            // separator.
+                            if (sqlScriptCommands[i] != "")
+                            {
+                                cmd.CommandText = sqlScriptCommands[i];
+                                cmd.ExecuteNonQuery();
+                            }
                         }
                     }
+                    finally
+                    {
+                        conn.Close();
 
-                    conn.Close();
-
-                    frmSplash.Close();
-                    frmSplash.Dispose();
+                        frmSplash.Close();
+                        frmSplash.Dispose();
+                    }
                 }
                 else
                 {
@@ -99,14 +107,14 @@ namespace nxControlLibrary
                 if (file.Exists)
                 {
                     // Create a string containing the contents of a SQL Script file.
-                    string sqlScript = file.OpenText().ReadToEnd();
+                    string sqlScript = File.ReadAllText(file.FullName);
 
-                    // Replace Go keywords with a semicolon to allow
+                    // Replace Go keywords (a line of their own) with a semicolon to allow
                     // multiple commands to be executed in a single batch.
-                    sqlScript = sqlScript.Replace("GO", ";");
+                    sqlScript = Regex.Replace(sqlScript, @"^\s*GO\s*$", ";", RegexOptions.Multiline);
 
                     // Split the script into separate commands.
-                    string[] sqlScriptCommands = sqlScript.Split(char.Parse(";"));
+                    string[] sqlScriptCommands = SplitCommands(sqlScript);
 
 
                     // Show ProgressBar
@@ -145,11 +153,11 @@ namespace nxControlLibrary
                     catch (Exception)
                     {
                         // After a command fails, this returns 2 without a message; a message
-                        // appears only if the rollback itself throws.
+                        // appears only if the rollback itself throws, and 2 is returned then too.
+                        returnCode = 2;
                         try
                         {
                             transaction.Rollback();
-                            returnCode = 2;
                         }
                         catch (Exception ex)
                         {
@@ -193,18 +201,19 @@ namespace nxControlLibrary
             {
                 string connName = connectionString;
 
-                SqlConnection conn = new SqlConnection(connName);
+                using (SqlConnection conn = new SqlConnection(connName))
+                {
+                    conn.Open();
 
-                conn.Open();
+                    // Create command object
+                    SqlCommand cmd = conn.CreateCommand();
+                    cmd.Connection = conn;
+                    cmd.CommandText = commandStr;
 
-                // Create command object
-                SqlCommand cmd = conn.CreateCommand();
-                cmd.Connection = conn;
-                cmd.CommandText = commandStr;
+                    cmd.ExecuteNonQuery();
 
-                cmd.ExecuteNonQuery();
-
-                conn.Close();
+                    conn.Close();
+                }
             }
             catch (Exception ex)
             {
@@ -213,6 +222,18 @@ namespace nxControlLibrary
             }
 
             return returnCode;
+        }
+
+        /// <summary>
+        /// Dzieli skrypt na polecenia w miejscach średników, z pominięciem tekstów w apostrofach
+        /// i komentarzy
+        /// </summary>
+        /// <param name="sqlScript">skrypt</param>
+        /// <returns>polecenia</returns>
+        private static string[] SplitCommands(string sqlScript)
+        {
+            return Regex.Matches(sqlScript, @"(?:'[^']*'|--[^\n]*|/\*[\s\S]*?\*/|[^;])+")
+                .Cast<Match>().Select(m => m.Value).ToArray();
         }
     }
 }

@@ -22,12 +22,6 @@ namespace Microsoft.Reporting.WinForms
     {
         public ReportDataSource() { }
 
-        public ReportDataSource(string name, object value)
-        {
-            Name = name;
-            Value = value;
-        }
-
         public string Name { get; set; }
         public object Value { get; set; }
     }
