@@ -129,6 +129,20 @@ public class MainWindowTests
 
             Assert.Equal(new[] { "Usunąć rekord ?" }, ClickAnswering(fMain, "tbDelete", With(DialogResult.Yes)));
             Assert.Equal("X", TestDb.Sql("SELECT group_concat(Numer) FROM Tytul"));
+
+            // Another user takes number 2 between the read of the counter and its save: the conflict
+            // is shown and the new title keeps the blank "-", not the number already taken.
+            var numbering = Field<TytulyWykonawcze.PeldeLorDataSet>(fMain, "peldeLorDataSet").ParametrNumeracja;
+            bool taken = false;
+            numbering.ColumnChanged += (s, e) =>
+            {
+                if (!taken && e.Column.ColumnName == "KolejnyNumer") TestDb.Sql("UPDATE ParametrNumeracja SET KolejnyNumer = 3");
+                taken = true;
+            };
+            string number = null;
+            Assert.Equal(new[] { "Rekord został zmieniony lub usunięty przez innego użytkownika. Nie można zapisać zmian.", "Tytuł Wykonawczy - dodawanie" },
+                ClickAnswering(fMain, "tbAdd", With(DialogResult.OK), f => { number = Field<TextBox>(f, "txtNumer").Text; f.DialogResult = DialogResult.Cancel; }));
+            Assert.Equal("-", number);
         }
     }
 

@@ -63,9 +63,10 @@ public class XmlTests
         FormDriver.Field<Button>(fileDialog, "openSaveButton").PerformClick();
     };
 
-    /// <summary>Notes which title FrmTytul shows and closes it with Anuluj.</summary>
+    /// <summary>Notes which title FrmTytul shows and closes it with Anuluj; a message box in its place is cancelled.</summary>
     static Action<Form> CloseTitle(Action<object> shown) => form =>
     {
+        if (!(form is FrmTytul)) { form.DialogResult = DialogResult.Cancel; return; }
         shown(FormDriver.Field<DataRow>(form, "tytulRow")["IdTytul"]);
         FormDriver.Click(form, "bCancel");
     };
@@ -147,13 +148,23 @@ public class XmlTests
             Assert.Equal(4, Convert.ToInt32(shown));
             Assert.Equal("2 1 100.5", TestDb.Sql(string.Format(rows, 4)));
 
+            // The imported amount is written with a dot, and read so under Polish regional settings too.
             string path = NewPath();
-            File.WriteAllText(path, "<TW1><Tytul><Numer>IMP/9</Numer></Tytul><Tytul_A><A><A4_Nazwisko>Importowany</A4_Nazwisko></A></Tytul_A><Tytul_E><E><E1_KwotaNaleznosci>77</E1_KwotaNaleznosci></E></Tytul_E></TW1>");
-            using (new DialogAnswerer(FileName(fMain, "openFileDialog", path), CloseTitle(id => shown = id)))
-                FormDriver.Click(fMain, "utwórzZPlikuXmlToolStripMenuItem");
+            File.WriteAllText(path, "<TW1><Tytul><Numer>IMP/9</Numer></Tytul><Tytul_A><A><A4_Nazwisko>Importowany</A4_Nazwisko></A></Tytul_A><Tytul_E><E><E1_KwotaNaleznosci>77.25</E1_KwotaNaleznosci></E></Tytul_E></TW1>");
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pl-PL");
+            try
+            {
+                using (new DialogAnswerer(FileName(fMain, "openFileDialog", path), CloseTitle(id => shown = id)))
+                    FormDriver.Click(fMain, "utwórzZPlikuXmlToolStripMenuItem");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(5, Convert.ToInt32(shown));
             Assert.Equal("IMP/9 Importowany", TestDb.Sql("SELECT Numer||' '||A4_Nazwisko FROM Tytul JOIN TytulA USING (IdTytul) WHERE IdTytul = 5"));
-            Assert.Equal("1 0 77.0", TestDb.Sql(string.Format(rows, 5)));
+            Assert.Equal("1 0 77.25", TestDb.Sql(string.Format(rows, 5)));
             Assert.Equal("2 1 100.5", TestDb.Sql(string.Format(rows, 1)));
         }
     }
@@ -223,7 +234,13 @@ public class XmlTests
                 first["ZOBOWIAZANY"]["DATA"].InnerText, first["ZTYP"].InnerText, first["MALZONEK"]["NAZWISKO"].InnerText, first["MTYP"].InnerText,
                 first["PODSTAWA"].InnerText));
             Assert.Equal("Aleja Marszałka Józefa Piłsuds|20240131", first["ZOBOWIAZANY"]["ULICA"].InnerText + "|" + first["POZYCJE"]["POZYCJA"]["OD_DNIA"].InnerText);
-            Assert.Equal("7|3|1|8", string.Join("|", second["ZOBOWIAZANY"]["DOM"].InnerText, second["ZOBOWIAZANY"]["LOKAL"].InnerText, second["ODSETKI"].InnerText, second["STAWKA"].InnerText));
+            Assert.Equal("7|3|1|8|19000101", string.Join("|", second["ZOBOWIAZANY"]["DOM"].InnerText, second["ZOBOWIAZANY"]["LOKAL"].InnerText, second["ODSETKI"].InnerText,
+                second["STAWKA"].InnerText, second["POZYCJE"]["POZYCJA"]["OD_DNIA"].InnerText));
+
+            // The title without an obligor is refused and left out of the count and the total.
+            xml = Export(fMain, "T", out texts, 0, 1, 2);
+            Assert.Equal(new[] { "Save As", "Brak zobowiązanego.", "Zapisano plik tytułu." }, texts);
+            Assert.Equal("2|150.5", Text(xml, "//WNIOSEK/LICZBA") + "|" + Text(xml, "//WNIOSEK/KWOTA"));
         }
     }
 

@@ -62,16 +62,18 @@ namespace TytulyWykonawcze
                                 writer.WriteStartElement("Tytul");
                                     writer.WriteElementString("Numer", tytulRow["Numer"].ToString());
 
-                                    // DataWystawienia is cast directly, so a null issue date
-                                    // throws InvalidCastException. The catch below reports it,
-                                    // after the writer has been disposed with a partly written
-                                    // file.
-                                    d = (DateTime)tytulRow["DataWystawienia"];
+                                    // A null issue date is written empty, as the other unset
+                                    // dates are.
+                                    if (tytulRow["DataWystawienia"] != DBNull.Value)
+                                    {
+                                        d = (DateTime)tytulRow["DataWystawienia"];
 
-                                    // ToShortDateString uses the current culture's format. The
-                                    // same stored date can therefore be written differently on
-                                    // machines with different regional settings.
-                                    writer.WriteElementString("DataWystawienia", d.ToShortDateString());
+                                        // ToShortDateString uses the current culture's format. The
+                                        // same stored date can therefore be written differently on
+                                        // machines with different regional settings.
+                                        writer.WriteElementString("DataWystawienia", d.ToShortDateString());
+                                    } else
+                                        writer.WriteElementString("DataWystawienia", "");
                                     writer.WriteElementString("RodzajDokumentu", tytulRow["RodzajDokumentu"].ToString());
                                     writer.WriteElementString("NumerDalszegoTytulu", tytulRow["NumerDalszegoTytulu"].ToString());
                                     writer.WriteElementString("CelWydaniaDalszegoTytulu", tytulRow["CelWydaniaDalszego"].ToString());
@@ -472,7 +474,7 @@ namespace TytulyWykonawcze
             {
                 // In single mode the current title is prepared once, before the file is created.
                 // If it has no debtor or claim, the method returns early and no file is written.
-                // ReloadAdds at the end is also skipped in that case.
+                // ReloadAdds in the finally block runs in that case too.
                 if (!multi)
                 {
                     retVal = SetRowToExport((DataRowView)tytulBindingSource.Current);
@@ -539,7 +541,10 @@ namespace TytulyWykonawcze
             {
                 NXMessages.ShowException(e);
             }
-            ReloadAdds();
+            finally
+            {
+                ReloadAdds();
+            }
         }
     }
 }

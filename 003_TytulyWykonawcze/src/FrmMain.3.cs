@@ -283,7 +283,7 @@ namespace TytulyWykonawcze
             int bookmark;
             int tytRowIdA;
             int liczb_tyt = 0;
-			double sum = 0;
+			decimal sum = 0;
 			long idTytul;
 			int liczSkladnikow;
 
@@ -314,6 +314,11 @@ namespace TytulyWykonawcze
                     // The id is quoted as a string in the filter expression. The data column type
                     // decides the comparison.
                     tytulEBindingSource.Filter = "IdTytul = '" + idTytul.ToString() + "'";
+                    // A title that the multi export below skips (not listed, or without an
+                    // obligor or a claim) is not counted in LICZBA and KWOTA.
+                    if (multi && (tytulBindingSource.Find("IdTytul", idTytul) < 0 || tytulEBindingSource.Count == 0
+                        || peldeLorDataSet.TytulA.Select("IdTytul = '" + idTytul.ToString() + "'").Length == 0))
+                        continue;
 
                     foreach (DataRowView dr in tytulEBindingSource)
                     {
@@ -321,7 +326,7 @@ namespace TytulyWykonawcze
                         // every selected title. This runs even in single mode, so KWOTA and LICZBA
                         // reflect the grid selection, not just the current title. For example, two
                         // titles with principals 100 and 50.5 give LICZBA 2 and KWOTA 150.5.
-                        sum = sum + Convert.ToDouble(dr["E1_KwotaNaleznosci"]);
+                        sum = sum + Convert.ToDecimal(dr["E1_KwotaNaleznosci"]);
                     }
                     /* Liczba */
                     liczb_tyt = liczb_tyt + 1;
@@ -367,9 +372,9 @@ namespace TytulyWykonawcze
                     PlanLib.WriteFullElementString(writer, "EMAIL", "");
                     PlanLib.WriteFullElementString(writer, "TRESC", "Tytuły Wykonawcze");
                     PlanLib.WriteFullElementString(writer, "LICZBA", liczb_tyt.ToString());
-                    // sum.ToString() uses the current culture and may produce exponent or
-                    // round-trip digits for a double. The comma is replaced so that a Polish
-                    // culture yields a dot.
+                    // sum is a decimal, so the amounts add up without binary rounding digits.
+                    // sum.ToString() uses the current culture; the comma is replaced so that a
+                    // Polish culture yields a dot.
                     PlanLib.WriteFullElementString(writer, "KWOTA", sum.ToString().Replace(",", "."));
                     writer.WriteEndElement();
                     writer.WriteStartElement("TYTULY");
@@ -383,8 +388,8 @@ namespace TytulyWykonawcze
                         {
                             tytRowIdA = Convert.ToInt32(dgRow.Cells[0].Value);
                             // Find returns -1 if the title is not in tytulBindingSource, for
-                            // example under a filter, and such a title is skipped silently. It is
-                            // still counted in LICZBA and KWOTA, though.
+                            // example under a filter, and such a title is skipped silently; the
+                            // totals above leave it out too.
                             bookmark = tytulBindingSource.Find("IdTytul", tytRowIdA);
                             if (bookmark >= 0)
                             {
@@ -416,9 +421,12 @@ namespace TytulyWykonawcze
             {
                 NXMessages.ShowException(e);
             }
-            // This runs after both success and an exception, to restore the data the export's
-            // refills and filters changed.
-            ReloadAdds();
+            finally
+            {
+                // This runs after success, an exception and the early return alike, to restore
+                // the data the export's refills and filters changed.
+                ReloadAdds();
+            }
         }
     }
 }

@@ -223,8 +223,8 @@ namespace TytulyWykonawcze
                     o["E1_KwotaNaleznosci"].ToString().Replace(",", "."));
                 PlanLib.WriteFullElementString(writer, "PDS",
                     o["E1_KwotaNaleznosci"].ToString().Replace(",", "."));
-                // OD_DNIA is always present. When the flag is not 'T', the fixed text "1900-01-01"
-                // is written instead of a formatted date.
+                // OD_DNIA is always present. When the flag is not 'T', the fixed date 19000101 is
+                // written instead of the interest date.
                 if ((o["E2_Ustawiona"] != DBNull.Value) &&
                     (o["E2_Ustawiona"].ToString() != "") &&
                     (o["E2_Ustawiona"].ToString()[0] == 'T'))
@@ -234,7 +234,7 @@ namespace TytulyWykonawcze
                 }
                 else
                 {
-                    PlanLib.WriteFullElementString(writer, "OD_DNIA", "1900-01-01");
+                    PlanLib.WriteFullElementString(writer, "OD_DNIA", "19000101");
                 }
                 PlanLib.WriteFullElementString(writer, "ODS",
                     o["E3_KwotaOdsetek"].ToString().Replace(",", "."));

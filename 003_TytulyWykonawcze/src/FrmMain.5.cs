@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -449,7 +450,7 @@ namespace TytulyWykonawcze
                             switch (node.Name)
                             {
                                 case "H_KwotaKosztow":
-                                    rowNew["H_KwotaKosztow"] = Convert.ToDouble(node.InnerText);
+                                    rowNew["H_KwotaKosztow"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                                     break;
                                 default: // ignorujemy nieznane elementy
                                     break;
@@ -498,7 +499,7 @@ namespace TytulyWykonawcze
                                     rowNew["E6_RodzajOdsetek"] = PutXmlText(node.InnerText);
                                     break;
                                 case "E7_StawkaOdsetek":
-                                    rowNew["E7_StawkaOdsetek"] = Convert.ToDouble(node.InnerText);
+                                    rowNew["E7_StawkaOdsetek"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                                     break;
                                 case "E8_ZabezpieczenieNaleznosci":
                                     rowNew["E8_ZabezpieczenieNaleznosci"] = PutXmlText(node.InnerText);
@@ -507,7 +508,7 @@ namespace TytulyWykonawcze
                                     rowNew["E9_PodstawaBrakuDoreczenia"] = PutXmlText(node.InnerText);
                                     break;
                                 case "E10_KwotaKosztow":
-                                    rowNew["E10_KwotaKosztow"] = Convert.ToDouble(node.InnerText);
+                                    rowNew["E10_KwotaKosztow"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                                     break;
                                 case "E11_InnaPodstawaPrawna":
                                     rowNew["E11_InnaPodstawaPrawna"] = PutXmlText(node.InnerText);
@@ -845,9 +846,9 @@ namespace TytulyWykonawcze
                     switch (node.Name)
                     {
                         case "E1_KwotaNaleznosci":
-                            // An amount that is empty or does not match the current culture
-                            // throws, which aborts the whole import.
-                            rowNew["E1_KwotaNaleznosci"] = Convert.ToDouble(node.InnerText);
+                            // An amount is read with a dot or a comma, whatever the regional
+                            // settings; an empty one throws, which aborts the whole import.
+                            rowNew["E1_KwotaNaleznosci"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                             break;
                         case "E2_DataOdsetek":
                             if (node.InnerText != "") rowNew["E2_DataOdsetek"] = PlanLib.GetDateTimeXml(node.InnerText);
@@ -858,7 +859,7 @@ namespace TytulyWykonawcze
                                 rowNew["E2_Ustawiona"] = 'T';
                             break;
                         case "E3_KwotaOdsetek":
-                            rowNew["E3_KwotaOdsetek"] = Convert.ToDouble(node.InnerText);
+                            rowNew["E3_KwotaOdsetek"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
                             break;
                         case "E4_DataDochodzenia":
                             if (node.InnerText != "") rowNew["E4_DataDochodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);

@@ -411,11 +411,6 @@ namespace TytulyWykonawcze
 								{
 									//dane
 									string backupPath = rowParametr["FolderKopii"].ToString();									
-                                    // The new backup date is stored before the DataSet is
-                                    // disposed, because the save needs the open DataSet and table
-                                    // adapter.
-                                    rowParametr["DataKopii"] = DateTime.Now;
-									SaveToDatabase(13);	   
 
 									// chwilowe zwolnienie DataSet, aby nie było komunikatu o uzyciu pliku
 									peldeLorDataSet.Dispose();
@@ -441,6 +436,9 @@ namespace TytulyWykonawcze
 									string startFilePath = System.IO.Path.Combine(startUpPath, startFile);
 									string endFilePath = System.IO.Path.Combine(backupPath, endFile);
 									System.IO.File.Copy(startFilePath, endFilePath, true);
+                                    // The new backup date is stored only once the copy is made.
+                                    rowParametr["DataKopii"] = DateTime.Now;
+									SaveToDatabase(13);	   
 									NXMessages.ShowInfo("Pomyślnie utworzono plik:" + Environment.NewLine + endFile);
 								}
 							}
@@ -856,7 +854,8 @@ namespace TytulyWykonawcze
 					{
 						id = Convert.ToInt32(drv["KolejnyNumer"]);
 						// The counter is raised and saved before the text is built, so the same
-						// number is not handed out twice even if formatting fails later.
+						// number is not handed out twice even if formatting fails later. A failed
+						// save (another user took the number first) hands out no number.
 						drv["KolejnyNumer"] = id+1;
 						result =  id.ToString();
 						// DlugoscNumeru is held between 0 and 40. Example: length 5 with zero fill
@@ -864,7 +863,8 @@ namespace TytulyWykonawcze
 						if (Convert.ToInt32(drv["DlugoscNumeru"]) > maxLen) {drv["DlugoscNumeru"] = maxLen;}
 						if (Convert.ToInt32(drv["DlugoscNumeru"]) < 0) {drv["DlugoscNumeru"] = 0;}
 
-						SaveToDatabase(14);
+						if (SaveToDatabase(14) != 0)
+							return "";
 
 						if (drv["WypelniajZerami"].ToString()[0] == 'T' &&  Convert.ToInt32(drv["DlugoscNumeru"]) > 0)
 						{
@@ -1080,6 +1080,11 @@ namespace TytulyWykonawcze
 					case 0:
 						tytulTableAdapter.Fill(peldeLorDataSet.Tytul);
 						dgTytul.Refresh();
+						break;
+
+					case 2:
+						uzytkownikTableAdapter.Fill(peldeLorDataSet.Uzytkownik);
+						dgUzytkownik.Refresh();
 						break;
 				}
 			}

@@ -36,10 +36,6 @@ namespace TytulyWykonawcze
         
         sqlCommand = new OleDbCommand(sqlQuery, sqlConnection);
         sqlCommand.ExecuteScalar();
-
-        // Close is reached only on success. After an exception the connection is left for the
-        // garbage collector.
-        sqlConnection.Close();
       }
       catch (Exception ex)
       {
@@ -49,6 +45,12 @@ namespace TytulyWykonawcze
           nxLibraryWin.NXMessages.ShowException(ex);
         }
         ret = false;
+      }
+      finally
+      {
+        // Closed after a failure too, so the database file is not left open.
+        if (sqlConnection != null)
+          sqlConnection.Close();
       }
       return ret;
     }
@@ -65,9 +67,9 @@ namespace TytulyWykonawcze
 
 
     /// <summary>
-    /// Deletes one title and its rows in TytulA, TytulC and TytulE, each on the same connection
-    /// with no transaction. If a later statement fails, the earlier deletes stay done and the
-    /// method returns false.
+    /// Deletes one title and its rows in TytulA, TytulC and TytulE in one transaction on the same
+    /// connection. If a later statement fails, the earlier deletes are rolled back and the method
+    /// returns false.
     /// </summary>
     public static bool DeleteTytulAdds(int idTytul, bool showMessage)
     {
@@ -78,44 +80,53 @@ namespace TytulyWykonawcze
 
       OleDbConnection sqlConnection = null;
       OleDbCommand sqlCommand = null;
+      OleDbTransaction sqlTransaction = null;
       bool ret = true;
       try
       {
         sqlConnection = new OleDbConnection();
         sqlConnection.ConnectionString = TytulyWykonawcze.Properties.Settings.Default.PeldeLorConnectionString;
         sqlConnection.Open();
+        sqlTransaction = sqlConnection.BeginTransaction();
 
         
         // The child tables go first and Tytul goes last, so any relation from the child tables to
         // Tytul does not block the parent delete. Keep this order when adding tables.
-        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulA, sqlConnection);
+        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulA, sqlConnection, sqlTransaction);
         // OleDb binds parameters by position, not by name. Each command has exactly one
         // placeholder, so the "@ID" name has no effect here.
         sqlCommand.Parameters.Add("@ID", idTytul);
         sqlCommand.ExecuteScalar();
 
-        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulC, sqlConnection);
+        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulC, sqlConnection, sqlTransaction);
         sqlCommand.Parameters.Add("@ID", idTytul);
         sqlCommand.ExecuteScalar();
 
-        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulE, sqlConnection);
+        sqlCommand = new OleDbCommand(sqlQueryDeleteTytulE, sqlConnection, sqlTransaction);
         sqlCommand.Parameters.Add("@ID", idTytul);
         sqlCommand.ExecuteScalar();
 
-        sqlCommand = new OleDbCommand(sqlQueryDeleteTytul, sqlConnection);
+        sqlCommand = new OleDbCommand(sqlQueryDeleteTytul, sqlConnection, sqlTransaction);
         sqlCommand.Parameters.Add("@ID", idTytul);
         sqlCommand.ExecuteScalar();
 
-        sqlConnection.Close();
+        sqlTransaction.Commit();
       }
       catch (Exception ex)
       {
+        if (sqlTransaction != null)
+          sqlTransaction.Rollback();
         if (showMessage)
         {
           nxLibraryWin.NXMessages.ShowError("Błąd podczas operacji na bazie danych.");
           nxLibraryWin.NXMessages.ShowException(ex);
         }
         ret = false;
+      }
+      finally
+      {
+        if (sqlConnection != null)
+          sqlConnection.Close();
       }
       return ret;
     }

@@ -43,7 +43,7 @@ namespace TytulyWykonawcze.PeldeLorDataSetTableAdapters {
         }
 
         private void InitAdapter() {
-            this._adapter = TableAdapterHelper.CreateAdapter("ParametrNumeracja", this.Connection, false);
+            this._adapter = TableAdapterHelper.CreateAdapter("ParametrNumeracja", this.Connection, true);
         }
 
         private void InitConnection() {
