@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -450,7 +449,7 @@ namespace TytulyWykonawcze
                             switch (node.Name)
                             {
                                 case "H_KwotaKosztow":
-                                    rowNew["H_KwotaKosztow"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
+                                    rowNew["H_KwotaKosztow"] = PlanLib.GetDoubleXml(node.InnerText);
                                     break;
                                 default: // ignorujemy nieznane elementy
                                     break;
@@ -499,7 +498,7 @@ namespace TytulyWykonawcze
                                     rowNew["E6_RodzajOdsetek"] = PutXmlText(node.InnerText);
                                     break;
                                 case "E7_StawkaOdsetek":
-                                    rowNew["E7_StawkaOdsetek"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
+                                    rowNew["E7_StawkaOdsetek"] = PlanLib.GetDoubleXml(node.InnerText);
                                     break;
                                 case "E8_ZabezpieczenieNaleznosci":
                                     rowNew["E8_ZabezpieczenieNaleznosci"] = PutXmlText(node.InnerText);
@@ -508,7 +507,7 @@ namespace TytulyWykonawcze
                                     rowNew["E9_PodstawaBrakuDoreczenia"] = PutXmlText(node.InnerText);
                                     break;
                                 case "E10_KwotaKosztow":
-                                    rowNew["E10_KwotaKosztow"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
+                                    rowNew["E10_KwotaKosztow"] = PlanLib.GetDoubleXml(node.InnerText);
                                     break;
                                 case "E11_InnaPodstawaPrawna":
                                     rowNew["E11_InnaPodstawaPrawna"] = PutXmlText(node.InnerText);
@@ -846,9 +845,8 @@ namespace TytulyWykonawcze
                     switch (node.Name)
                     {
                         case "E1_KwotaNaleznosci":
-                            // An amount is read with a dot or a comma, whatever the regional
-                            // settings; an empty one throws, which aborts the whole import.
-                            rowNew["E1_KwotaNaleznosci"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
+                            // An empty amount throws, which aborts the whole import.
+                            rowNew["E1_KwotaNaleznosci"] = PlanLib.GetDoubleXml(node.InnerText);
                             break;
                         case "E2_DataOdsetek":
                             if (node.InnerText != "") rowNew["E2_DataOdsetek"] = PlanLib.GetDateTimeXml(node.InnerText);
@@ -859,7 +857,7 @@ namespace TytulyWykonawcze
                                 rowNew["E2_Ustawiona"] = 'T';
                             break;
                         case "E3_KwotaOdsetek":
-                            rowNew["E3_KwotaOdsetek"] = Convert.ToDouble(node.InnerText.Replace(",", "."), CultureInfo.InvariantCulture);
+                            rowNew["E3_KwotaOdsetek"] = PlanLib.GetDoubleXml(node.InnerText);
                             break;
                         case "E4_DataDochodzenia":
                             if (node.InnerText != "") rowNew["E4_DataDochodzenia"] = PlanLib.GetDateTimeXml(node.InnerText);

@@ -87,6 +87,15 @@ namespace TytulyWykonawcze
             return DateTime.TryParse(text, out date) ? date : DateTime.MinValue;
         }
 
+        /// <summary>
+        /// Kwota z tekstu XML, z kropką albo przecinkiem, niezależnie od ustawień regionalnych;
+        /// pusty tekst zgłasza wyjątek.
+        /// </summary>
+        public static double GetDoubleXml(string text)
+        {
+            return Convert.ToDouble(text.Replace(",", "."), CultureInfo.InvariantCulture);
+        }
+
         public static void AddMessage(ref string messages, string text)
         {
             messages = string.IsNullOrEmpty(messages) ? text : messages + Environment.NewLine + text;
