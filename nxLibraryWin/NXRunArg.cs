@@ -63,7 +63,7 @@ namespace nxLibraryWin
 			// number must not be negative; a negative index throws here, with nothing to catch it.
 			if (args.Length > number)
 			{
-				value = args[number].ToString();
+				value = args[number];
 			}
 
 			return value;
