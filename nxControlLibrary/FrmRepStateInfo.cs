@@ -16,20 +16,20 @@ namespace nxControlLibrary
         private string nazwa = "";
         private string jednostkaNazwa = "";
         private string jednostkaAdres = "";
-        private string jednostNIP = "";
+        private string jednostkaNIP = "";
         private BindingList<StatementLine> nxStatementsList;
 
-        public FrmRepStateInfo(BindingList<StatementLine> nxStatementsList, string nazwa, string jednostkaNazwa, string jednostkaAdres, string jednostNIP)
+        public FrmRepStateInfo(BindingList<StatementLine> nxStatementsList, string nazwa, string jednostkaNazwa, string jednostkaAdres, string jednostkaNIP)
         {
             InitializeComponent();
             this.nxStatementsList = nxStatementsList;
             this.nazwa = nazwa;
             this.jednostkaNazwa = jednostkaNazwa;
             this.jednostkaAdres = jednostkaAdres;
-            this.jednostNIP = jednostNIP;
+            this.jednostkaNIP = jednostkaNIP;
         }
 
-        private void FrmRepGStat2_Load(object sender, EventArgs e)
+        private void FrmRepStateInfo_Load(object sender, EventArgs e)
         {
             try
             {
@@ -58,7 +58,7 @@ namespace nxControlLibrary
                 parameters.Add(new ReportParameter("Nazwa", nazwa));
                 parameters.Add(new ReportParameter("JednostkaNazwa", jednostkaNazwa));
                 parameters.Add(new ReportParameter("JednostkaAdres", jednostkaAdres));
-                parameters.Add(new ReportParameter("JednostkaNIP", jednostNIP));
+                parameters.Add(new ReportParameter("JednostkaNIP", jednostkaNIP));
                 reportViewer.LocalReport.DisplayName = nazwa;
 
                 reportViewer.SetDisplayMode(DisplayMode.PrintLayout);

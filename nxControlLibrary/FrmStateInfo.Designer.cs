@@ -313,7 +313,7 @@ namespace nxControlLibrary
             this.Name = "FrmStateInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Raport zdarzeń";
-            this.Load += new System.EventHandler(this.FrmStateinfo_Load);
+            this.Load += new System.EventHandler(this.FrmStateInfo_Load);
             this.Shown += new System.EventHandler(this.FrmStateInfo_Shown);
             this.dialogStandard.ResumeLayout(false);
             this.pButtonsStandard.ResumeLayout(false);

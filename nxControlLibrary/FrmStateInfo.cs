@@ -25,7 +25,7 @@ namespace nxControlLibrary
 
         private string jednostkaNazwa = "";
         private string jednostkaAdres = "";
-        private string jednostNIP = "";
+        private string jednostkaNIP = "";
         
         /// <summary>
         /// Lista do obsługi filtrów.
@@ -42,7 +42,7 @@ namespace nxControlLibrary
         /// </summary>
         /// <param name="nazwa">Nazwa raportu</param>
         /// <param name="statements">Komunikaty do wyświetlenia</param>
-        public FrmStateInfo(string nazwa, NXStatements statements, Func<NXStatements, int> runMethod, string jednostkaNazwa, string jednostkaAdres, string jednostNIP)
+        public FrmStateInfo(string nazwa, NXStatements statements, Func<NXStatements, int> runMethod, string jednostkaNazwa, string jednostkaAdres, string jednostkaNIP)
         {
             this.InitializeComponent();
 
@@ -51,7 +51,7 @@ namespace nxControlLibrary
             this.runMethod = runMethod;
             this.jednostkaNazwa = jednostkaNazwa;
             this.jednostkaAdres = jednostkaAdres;
-            this.jednostNIP = jednostNIP;
+            this.jednostkaNIP = jednostkaNIP;
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace nxControlLibrary
         /// </summary>
         /// <param name="sender">Obiekt wysyłający zdarzenie</param>
         /// <param name="e">Argumenty zdarzenia</param>
-        private void FrmStateinfo_Load(object sender, EventArgs e)
+        private void FrmStateInfo_Load(object sender, EventArgs e)
         {
             this.tpRaport.Text = this.nazwa;
             // Only the designer columns bound to StatementImage and StatementText appear. Other
@@ -178,7 +178,7 @@ namespace nxControlLibrary
         private void tbPrint_Click(object sender, EventArgs e)
         {
             // Only the messages passing the current filter are printed.
-            FrmRepStateInfo rep = new FrmRepStateInfo(this.filteredStatementsList, nazwa, jednostkaNazwa, jednostkaAdres, jednostNIP);
+            FrmRepStateInfo rep = new FrmRepStateInfo(this.filteredStatementsList, nazwa, jednostkaNazwa, jednostkaAdres, jednostkaNIP);
             rep.ShowDialog();
             // A form shown with ShowDialog is not disposed when it closes, so it is released here.
             rep.Dispose();

@@ -43,9 +43,7 @@ namespace nxControlLibrary
                     // Paints the window before the command loop keeps the UI thread busy.
                     frmSplash.Update();
 
-                    string connName = connectionString;
-
-                    SqlConnection conn = new SqlConnection(connName);
+                    SqlConnection conn = new SqlConnection(connectionString);
 
                     // No transaction here: commands run before a failing one stay applied. The
                     // outer catch reports the error and returns 2, after the finally below has
@@ -122,9 +120,7 @@ namespace nxControlLibrary
                     frmSplash.Show();
                     frmSplash.Update();
 
-                    string connName = connectionString;
-
-                    SqlConnection conn = new SqlConnection(connName);
+                    SqlConnection conn = new SqlConnection(connectionString);
 
                     conn.Open();
 
@@ -199,9 +195,8 @@ namespace nxControlLibrary
             int returnCode = 0;
             try
             {
-                string connName = connectionString;
 
-                using (SqlConnection conn = new SqlConnection(connName))
+                using (SqlConnection conn = new SqlConnection(connectionString))
                 {
                     conn.Open();
 

@@ -59,7 +59,7 @@ namespace nxControlLibrary
         /// The options are applied on Load, so names and opcja set before the form is shown take
         /// effect.
         /// </summary>
-        private void FrmQuickCheck_Load(object sender, EventArgs e)
+        private void FrmQuickRadio_Load(object sender, EventArgs e)
         {
             SetOptions();
         }

@@ -54,7 +54,7 @@ namespace nxControlLibrary
             this.Name = "FrmRepStateInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Komunikaty";
-            this.Load += new System.EventHandler(this.FrmRepGStat2_Load);
+            this.Load += new System.EventHandler(this.FrmRepStateInfo_Load);
             ((System.ComponentModel.ISupportInitialize)(this.DTStatementsBindingSource)).EndInit();
             this.ResumeLayout(false);
         }

@@ -222,7 +222,7 @@ namespace nxControlLibrary
             this.Name = "FrmQuickRadio";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Wybór działania";
-            this.Load += new System.EventHandler(this.FrmQuickCheck_Load);
+            this.Load += new System.EventHandler(this.FrmQuickRadio_Load);
             this.dialogStandard.ResumeLayout(false);
             this.pButtonsStandard.ResumeLayout(false);
             this.tabStandard.ResumeLayout(false);
