@@ -83,7 +83,7 @@ namespace TytulyWykonawcze
             bool reviewOK = true;
 
             // Action 4 skips trimming, the check and the save, and closes with OK straight away.
-            if (this.currentAction != 4)
+            if (this.currentAction != PlanConst.actionView)
             {
                 this.txtKod.Text = this.txtKod.Text.TrimEnd(' ');
                 this.txtNazwa.Text = this.txtNazwa.Text.TrimEnd(' ');
@@ -127,7 +127,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog then stays open so
                         // the user can correct and retry.
-                        if (this.fMain.SaveToDatabase(11) != 0)
+                        if (this.fMain.SaveToDatabase(PlanConst.tabKontrahent) != 0)
                         {
                             reviewOK = false;
                             this.Cursor = Cursors.Default;

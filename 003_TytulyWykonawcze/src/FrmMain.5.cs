@@ -231,10 +231,10 @@ namespace TytulyWykonawcze
                 }
 
                 // zapis w bazie
-                if (SaveToDatabase(0) == 0)
+                if (SaveToDatabase(PlanConst.tabTytul) == 0)
                 {
                     // aktualizacja tabeli w pamięci
-                    RefreshView(0);
+                    RefreshView(PlanConst.viewTytul);
 
                     // The row re-read is the one with the IdTytul the database assigned last.
                     tytulBindingSource.Position = tytulBindingSource.Find("IdTytul", peldeLorDataSet.Tytul.Compute("MAX(IdTytul)", ""));
@@ -458,7 +458,7 @@ namespace TytulyWykonawcze
                     }
 
                     // zapis w bazie przed wczytaniem elementu Tytul_E
-                    SaveToDatabase(0);
+                    SaveToDatabase(PlanConst.tabTytul);
 
                     // Tytul_E is read only when ImportujDaneDomyslne is T or missing. Otherwise
                     // the E header fields keep the values taken from rowParametr, and E items in
@@ -514,7 +514,7 @@ namespace TytulyWykonawcze
                                     break;
                                 case "E":
                                     // zapis w bazie przed dodaniem elementu "E"
-                                    SaveToDatabase(0);
+                                    SaveToDatabase(PlanConst.tabTytul);
                                     // GetTytulXml_E adds its row and saves it with
                                     // SaveToDatabase(3). The header save just before it keeps the
                                     // header changes made so far in the database first.
@@ -527,7 +527,7 @@ namespace TytulyWykonawcze
                     }
 
                     // zapis w bazie
-                    SaveToDatabase(0);
+                    SaveToDatabase(PlanConst.tabTytul);
 
                     // Załadować tabele słownikowe
                     ReloadAdds();
@@ -544,9 +544,9 @@ namespace TytulyWykonawcze
                     // The edit mode value 2 is passed to EditTytul as it stands. The views are
                     // refreshed after editing, then the position is restored so the imported title
                     // stays selected.
-                    EditTytul(2);
-                    RefreshView(0);
-                    RefreshView(1); // - adnotacje
+                    EditTytul(PlanConst.actionEdit);
+                    RefreshView(PlanConst.viewTytul);
+                    RefreshView(PlanConst.viewKontrahent); // - adnotacje
                     tytulBindingSource.Position = tmp;
                 }
             }
@@ -746,7 +746,7 @@ namespace TytulyWykonawcze
                 }
 
                 // zapis w bazie
-                SaveToDatabase(1);
+                SaveToDatabase(PlanConst.tabTytulA);
             }
         }
 
@@ -823,7 +823,7 @@ namespace TytulyWykonawcze
                 }
 
                 // zapis w bazie
-                SaveToDatabase(2);
+                SaveToDatabase(PlanConst.tabTytulC);
             }
         }
 
@@ -892,7 +892,7 @@ namespace TytulyWykonawcze
                 }
 
                 // zapis w bazie
-                SaveToDatabase(3);
+                SaveToDatabase(PlanConst.tabTytulE);
             }
         }
         // --- Import xml

@@ -42,63 +42,63 @@ namespace TytulyWykonawcze
                     }// foreach
                     // Each table is filled, emptied and saved before the next one; keep this
                     // sequence, with the title sub-tables saved before the main title table.
-                    SaveToDatabase(10);
+                    SaveToDatabase(PlanConst.tabJednostka);
                     tytulATableAdapter.Fill(peldeLorDataSet.TytulA);
                     rows=peldeLorDataSet.TytulA.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(1);
+                    SaveToDatabase(PlanConst.tabTytulA);
                     tytulCTableAdapter.Fill(peldeLorDataSet.TytulC);
                     rows=peldeLorDataSet.TytulC.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(2);
+                    SaveToDatabase(PlanConst.tabTytulC);
                     tytulETableAdapter.Fill(peldeLorDataSet.TytulE);
                     rows=peldeLorDataSet.TytulE.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(3);
+                    SaveToDatabase(PlanConst.tabTytulE);
                     tytulTableAdapter.Fill(peldeLorDataSet.Tytul);
                     rows=peldeLorDataSet.Tytul.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(0);
+                    SaveToDatabase(PlanConst.tabTytul);
                     kontrahentTableAdapter.Fill(peldeLorDataSet.Kontrahent);
                     rows=peldeLorDataSet.Kontrahent.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(11);
+                    SaveToDatabase(PlanConst.tabKontrahent);
                     uzytkownikTableAdapter.Fill(peldeLorDataSet.Uzytkownik);
                     rows=peldeLorDataSet.Uzytkownik.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(12);
+                    SaveToDatabase(PlanConst.tabUzytkownik);
                     parametrTableAdapter.Fill(peldeLorDataSet.Parametr);
                     rows=peldeLorDataSet.Parametr.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(13);
+                    SaveToDatabase(PlanConst.tabParametr);
                     parametrNumeracjaTableAdapter.Fill(peldeLorDataSet.ParametrNumeracja);
                     rows=peldeLorDataSet.ParametrNumeracja.Select();
             		foreach(DataRow dataRow in rows) 
             		{
             			dataRow.Delete();
             		}// foreach
-                    SaveToDatabase(14);
+                    SaveToDatabase(PlanConst.tabParametrNumeracja);
                     kluczLicencjiTableAdapter.Fill(peldeLorDataSet.KluczLicencji);
                     rows=peldeLorDataSet.KluczLicencji.Select();
             		foreach(DataRow dataRow in rows) 

@@ -72,7 +72,7 @@ namespace TytulyWykonawcze
 				ReloadKontrahent();
 				ReloadUzytkownik();
 				urzadSkarbowyTableAdapter.Fill(peldeLorDataSet.UrzadSkarbowy);
-				RefreshView(0);
+				RefreshView(PlanConst.viewTytul);
 
 				// użytkownik
 				rowUzytkownik = (DataRowView) uzytkownikBindingSource[uzytkownikBindingSource.Find("IdUzytkownik", planCurrency.currentUser)];
@@ -118,7 +118,7 @@ namespace TytulyWykonawcze
 				rowNumeracja["DlugoscNumeru"] = 0;
 				rowNumeracja["WypelniajZerami"] = "N";
 				rowNumeracja["Wzorzec"] = "#";
-				SaveToDatabase(14);
+				SaveToDatabase(PlanConst.tabParametrNumeracja);
 			}
 
 			uzytkownikTableAdapter.Fill(peldeLorDataSet.Uzytkownik);
@@ -144,7 +144,7 @@ namespace TytulyWykonawcze
 				rowJednostka["Adres"] = nxLicense.KodPocztowy + " " + nxLicense.Miejscowosc + ", " + nxLicense.Adres;
 				rowJednostka["NIP"] = nxLicense.NIP;
 				rowJednostka["REGON"] = nxLicense.REGON;
-				SaveToDatabase(10);
+				SaveToDatabase(PlanConst.tabJednostka);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace TytulyWykonawcze
 			{
 				switch (planCurrency.viewIndex)
 				{
-					case 0: 
+					case PlanConst.viewTytul: 
 					{
 						if (tytulBindingSource.Current != null)
 						{
@@ -254,7 +254,7 @@ namespace TytulyWykonawcze
 									// touched; if any save returns non-zero, the later tables and
 									// the title row itself are left alone, so the title is never
 									// deleted while its attachments still exist in the database.
-									delOK = ((SaveToDatabase(1) == 0)?true:false);
+									delOK = ((SaveToDatabase(PlanConst.tabTytulA) == 0)?true:false);
 								}
 
 
@@ -265,7 +265,7 @@ namespace TytulyWykonawcze
 									{
 										deleteRow.Delete();
 									}
-									delOK = ((SaveToDatabase(2) == 0)?true:false);
+									delOK = ((SaveToDatabase(PlanConst.tabTytulC) == 0)?true:false);
 								}
 
 								if (delOK)
@@ -275,7 +275,7 @@ namespace TytulyWykonawcze
 									{
 										deleteRow.Delete();
 									}
-									delOK = ((SaveToDatabase(3) == 0)?true:false);
+									delOK = ((SaveToDatabase(PlanConst.tabTytulE) == 0)?true:false);
 								}
 
 								if (delOK)
@@ -285,7 +285,7 @@ namespace TytulyWykonawcze
 									currentRow.Delete();
 
 									//zapis
-									delOK = ((SaveToDatabase(0) == 0)?true:false);
+									delOK = ((SaveToDatabase(PlanConst.tabTytul) == 0)?true:false);
 								}
 
 								// A failed save leaves the title row marked deleted in the
@@ -301,7 +301,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 					}
-					case 1: 
+					case PlanConst.viewKontrahent: 
 					{
 						if (kontrahentBindingSource.Current != null)
 						{
@@ -312,7 +312,7 @@ namespace TytulyWykonawcze
 								currentRow.Delete();
 
 								//zapis
-								if (SaveToDatabase(11) != 0)
+								if (SaveToDatabase(PlanConst.tabKontrahent) != 0)
 								{
 									currentRow.RejectChanges();
 									currentRow.ClearErrors();
@@ -322,7 +322,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 					}
-                    case 2:
+                    case PlanConst.viewUzytkownik:
                         {
                             if (uzytkownikBindingSource.Current != null)
                             {
@@ -347,7 +347,7 @@ namespace TytulyWykonawcze
 								            currentRow.Delete();
 
 								            //zapis
-								            if (SaveToDatabase(12) != 0)
+								            if (SaveToDatabase(PlanConst.tabUzytkownik) != 0)
 								            {
 									            currentRow.RejectChanges();
                                                 currentRow.ClearErrors();
@@ -438,7 +438,7 @@ namespace TytulyWykonawcze
 									System.IO.File.Copy(startFilePath, endFilePath, true);
                                     // The new backup date is stored only once the copy is made.
                                     rowParametr["DataKopii"] = DateTime.Now;
-									SaveToDatabase(13);	   
+									SaveToDatabase(PlanConst.tabParametr);	   
 									NXMessages.ShowInfo("Pomyślnie utworzono plik:" + Environment.NewLine + endFile);
 								}
 							}
@@ -457,7 +457,7 @@ namespace TytulyWykonawcze
 		{
 			try
 			{
-				if (planCurrency.viewIndex == 0)
+				if (planCurrency.viewIndex == PlanConst.viewTytul)
 				{
 					if (tytulBindingSource.Current != null)
 					{
@@ -515,19 +515,19 @@ namespace TytulyWykonawcze
 
 		private void tytułyToolStripMenuItem1_Click(object sender, System.EventArgs e)
 		{
-			planCurrency.viewIndex = 0;
+			planCurrency.viewIndex = PlanConst.viewTytul;
 			tcMain.SelectedIndex = 0;
 		}
 
 		private void kontrahenciToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
-			planCurrency.viewIndex = 1;
+			planCurrency.viewIndex = PlanConst.viewKontrahent;
 			tcMain.SelectedIndex = 1;		
 	    }
 
         private void użytkownicyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            planCurrency.viewIndex = 2;
+            planCurrency.viewIndex = PlanConst.viewUzytkownik;
             tcMain.SelectedIndex = 2;		
 
         }
@@ -660,7 +660,7 @@ namespace TytulyWykonawcze
 			var frmTytul = new FrmTytul(this, rowAction, tytulBindingSource);
 			if (frmTytul.ShowDialog() != DialogResult.OK)
 			{
-				if (rowAction == 2)
+				if (rowAction == PlanConst.actionEdit)
 				{
 					currentRow.RejectChanges();
 				}
@@ -676,17 +676,17 @@ namespace TytulyWykonawcze
 			}	
 			else
 			{
-				if (rowAction == 1)
+				if (rowAction == PlanConst.actionNew)
 				{
 					// After a new title (rowAction 1) is accepted the title list is refilled. The
 					// contractor list is refilled after every edit, since the title form may
 					// change contractors.
-					RefreshView(0);
+					RefreshView(PlanConst.viewTytul);
 				}
 			}
 	
 			frmTytul.Dispose();
-			RefreshView(1);
+			RefreshView(PlanConst.viewKontrahent);
 			
 			return editOk;
 		}
@@ -700,7 +700,7 @@ namespace TytulyWykonawcze
 			var frmKontrahent = new FrmKontrahent(this, null, rowAction, kontrahentBindingSource);
 			if (frmKontrahent.ShowDialog() != DialogResult.OK)
 			{
-				if (rowAction == 2)
+				if (rowAction == PlanConst.actionEdit)
 				{
 					currentRow.RejectChanges();
 				}
@@ -715,9 +715,9 @@ namespace TytulyWykonawcze
 			}	
 			else
 			{
-				if (rowAction == 1)
+				if (rowAction == PlanConst.actionNew)
 				{
-					RefreshView(1);
+					RefreshView(PlanConst.viewKontrahent);
 				}
 			}
 	
@@ -754,7 +754,7 @@ namespace TytulyWykonawcze
 			if (frmJednostka.ShowDialog()== DialogResult.OK)
 			{
 				this.Validate();
-			    SaveToDatabase(10);			
+			    SaveToDatabase(PlanConst.tabJednostka);			
 			}
 			frmJednostka.Dispose();
 
@@ -766,7 +766,7 @@ namespace TytulyWykonawcze
 			// Parameters are reloaded before editing, and both parameter tables are refilled
 			// afterwards, so rowParametr points at the stored row again.
 			ReloadParametr();
-			FrmParametr frmParametr = new FrmParametr(this, 2, parametrBindingSource);
+			FrmParametr frmParametr = new FrmParametr(this, PlanConst.actionEdit, parametrBindingSource);
 			if (frmParametr.ShowDialog() != DialogResult.OK)
 			{
 				parametrBindingSource.CancelEdit();
@@ -788,7 +788,7 @@ namespace TytulyWykonawcze
             if (frmUzytkownik.ShowDialog() != DialogResult.OK)
             {
                 uzytkownikBindingSource.CancelEdit();
-                if (rowAction == 2)
+                if (rowAction == PlanConst.actionEdit)
                 {
                     currentRow.RejectChanges();
                 }
@@ -863,7 +863,7 @@ namespace TytulyWykonawcze
 						if (Convert.ToInt32(drv["DlugoscNumeru"]) > maxLen) {drv["DlugoscNumeru"] = maxLen;}
 						if (Convert.ToInt32(drv["DlugoscNumeru"]) < 0) {drv["DlugoscNumeru"] = 0;}
 
-						if (SaveToDatabase(14) != 0)
+						if (SaveToDatabase(PlanConst.tabParametrNumeracja) != 0)
 							return "";
 
 						if (drv["WypelniajZerami"].ToString()[0] == 'T' &&  Convert.ToInt32(drv["DlugoscNumeru"]) > 0)
@@ -918,7 +918,7 @@ namespace TytulyWykonawcze
 			{				
 				switch (dataIndex)
 				{
-					case 0:
+					case PlanConst.tabTytul:
 						tytulBindingSource.EndEdit();
 						// HasChanges checks the whole DataSet, but only the chosen table is sent
 						// to the database. AcceptChanges then commits every table, so pending
@@ -930,7 +930,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 		
-					case 1:
+					case PlanConst.tabTytulA:
 						tytulABindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -939,7 +939,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 		
-					case 2:
+					case PlanConst.tabTytulC:
 						tytulCBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -948,7 +948,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 						
-					case 3:
+					case PlanConst.tabTytulE:
 						tytulEBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -957,7 +957,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 		
-					case 11:
+					case PlanConst.tabKontrahent:
 						kontrahentBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -966,7 +966,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 	
-					case 12:
+					case PlanConst.tabUzytkownik:
                         uzytkownikBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -975,7 +975,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 	
-					case 10:
+					case PlanConst.tabJednostka:
 						jednostkaBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -984,7 +984,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 	
-					case 13:
+					case PlanConst.tabParametr:
 						parametrBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -993,7 +993,7 @@ namespace TytulyWykonawcze
 						}
 						break;
 	
-					case 14:
+					case PlanConst.tabParametrNumeracja:
 						parametrNumeracjaBindingSource.EndEdit();
 						if (peldeLorDataSet.HasChanges())
 						{
@@ -1068,7 +1068,7 @@ namespace TytulyWykonawcze
 			{
 				switch (viewIndex)
 				{
-					case 1:
+					case PlanConst.viewKontrahent:
 						pos = kontrahentBindingSource.Position;
 						kontrahentTableAdapter.Fill(peldeLorDataSet.Kontrahent);
 						dgKontrahent.Refresh();
@@ -1077,12 +1077,12 @@ namespace TytulyWykonawcze
 						kontrahentBindingSource.Position = pos;
 						break;
 	
-					case 0:
+					case PlanConst.viewTytul:
 						tytulTableAdapter.Fill(peldeLorDataSet.Tytul);
 						dgTytul.Refresh();
 						break;
 
-					case 2:
+					case PlanConst.viewUzytkownik:
 						uzytkownikTableAdapter.Fill(peldeLorDataSet.Uzytkownik);
 						dgUzytkownik.Refresh();
 						break;

@@ -172,7 +172,7 @@ namespace TytulyWykonawcze
             bool reviewOK = true;
 
             // Action 4 skips the checks and the saves, and closes with OK straight away.
-            if (this.currentAction != 4)
+            if (this.currentAction != PlanConst.actionView)
             {
                 this.SaveCode(this.comE3_PodstawaPrawna, kodyE3, "E3_PodstawaPrawna");
                 this.SaveCode(this.comE6_RodzajOdsetek, kodyE6, "E6_RodzajOdsetek");
@@ -223,7 +223,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog then stays open so
                         // the user can correct and retry.
-                        if (this.fMain.SaveToDatabase(13) != 0)
+                        if (this.fMain.SaveToDatabase(PlanConst.tabParametr) != 0)
                         {
                             reviewOK = false;
                             this.Cursor = Cursors.Default;
@@ -241,7 +241,7 @@ namespace TytulyWykonawcze
                             if (this.chkWypelniajZerami.Checked)
                                 this.numeracjaRow["WypelniajZerami"] = 'T';
                             this.numeracjaRow["Wzorzec"] = this.txtWzorzec.Text.TrimEnd(' ');
-                            if (this.fMain.SaveToDatabase(14) != 0)
+                            if (this.fMain.SaveToDatabase(PlanConst.tabParametrNumeracja) != 0)
                             {
                                 reviewOK = false;
                                 this.Cursor = Cursors.Default;

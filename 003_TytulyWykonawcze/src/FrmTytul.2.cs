@@ -30,7 +30,7 @@ namespace TytulyWykonawcze
 
                     row.Delete();
 
-                    if (SaveToDatabase(1) != 0)
+                    if (SaveToDatabase(PlanConst.tabTytulA) != 0)
                     {
                         row.RejectChanges();
                         row.ClearErrors();
@@ -62,7 +62,7 @@ namespace TytulyWykonawcze
                     // new row removes the row added by AddNew.
                     tytulABindingSource.CancelEdit();
 
-                    if (rowAction == 2)
+                    if (rowAction == PlanConst.actionEdit)
                     {
                         // For an existing row, RejectChanges also restores the values stored in
                         // the row since the last AcceptChanges.
@@ -78,7 +78,7 @@ namespace TytulyWykonawcze
                 }
                 else
                 {
-                    if (rowAction == 1)
+                    if (rowAction == PlanConst.actionNew)
                     {
                         // After a new row is saved, the table is reloaded so the grid shows the
                         // values as stored in the database. The position is restored by index, not
@@ -116,14 +116,14 @@ namespace TytulyWykonawcze
 
             view["IdTytul"] = idTytul;
 
-            EditTytulC(1);
+            EditTytulC(PlanConst.actionNew);
 
         }
 
         private void bEdit_C_Click(object sender, EventArgs e)
         {
 
-            EditTytulC(2);
+            EditTytulC(PlanConst.actionEdit);
 
         }
 
@@ -141,7 +141,7 @@ namespace TytulyWykonawcze
                     row.Delete();
 
                     // Same delete-then-save order as for list A; on failure the row is restored.
-                    if (SaveToDatabase(2) != 0)
+                    if (SaveToDatabase(PlanConst.tabTytulC) != 0)
                     {
                         row.RejectChanges();
                         row.ClearErrors();
@@ -168,7 +168,7 @@ namespace TytulyWykonawcze
                     // Same cancel handling as in EditTytulA.
                     tytulCBindingSource.CancelEdit();
 
-                    if (rowAction == 2)
+                    if (rowAction == PlanConst.actionEdit)
                     {
                         row.RejectChanges();
                     }
@@ -183,7 +183,7 @@ namespace TytulyWykonawcze
                 }
                 else
                 {
-                    if (rowAction == 1)
+                    if (rowAction == PlanConst.actionNew)
                     {
                         int position = tytulCBindingSource.Position;
 
@@ -294,14 +294,14 @@ namespace TytulyWykonawcze
 
             view["IdTytul"] = idTytul;
 
-            EditTytulE(1);
+            EditTytulE(PlanConst.actionNew);
 
         }
 
         private void bEdit_E_Click(object sender, EventArgs e)
         {
 
-            EditTytulE(2);
+            EditTytulE(PlanConst.actionEdit);
 
         }
 
@@ -319,7 +319,7 @@ namespace TytulyWykonawcze
                     row.Delete();
 
                     // Same delete-then-save order as for list A; on failure the row is restored.
-                    if (SaveToDatabase(3) != 0)
+                    if (SaveToDatabase(PlanConst.tabTytulE) != 0)
                     {
                         row.RejectChanges();
                         row.ClearErrors();
@@ -347,7 +347,7 @@ namespace TytulyWykonawcze
                     // RejectChanges undoes changes to an existing one.
                     tytulEBindingSource.CancelEdit();
 
-                    if (rowAction == 2)
+                    if (rowAction == PlanConst.actionEdit)
                     {
                         row.RejectChanges();
                     }
@@ -362,7 +362,7 @@ namespace TytulyWykonawcze
                 }
                 else
                 {
-                    if (rowAction == 1)
+                    if (rowAction == PlanConst.actionNew)
                     {
                         int position = tytulEBindingSource.Position;
 
@@ -398,7 +398,7 @@ namespace TytulyWykonawcze
 
                 switch (dataIndex)
                 {
-                    case 1:
+                    case PlanConst.tabTytulA:
 
                         // EndEdit must come first: an edit still open in the binding source has
                         // not reached the DataTable yet, so HasChanges would miss it and nothing
@@ -417,7 +417,7 @@ namespace TytulyWykonawcze
 
                         break;
 
-                    case 2:
+                    case PlanConst.tabTytulC:
 
                         tytulCBindingSource.EndEdit();
 
@@ -431,7 +431,7 @@ namespace TytulyWykonawcze
 
                         break;
 
-                    case 3:
+                    case PlanConst.tabTytulE:
 
                         tytulEBindingSource.EndEdit();
 
@@ -508,21 +508,21 @@ namespace TytulyWykonawcze
         {
             // This opens the current row of the binding source, not e.RowIndex, so it also runs
             // when a header cell is double-clicked.
-            EditTytulA(2);
+            EditTytulA(PlanConst.actionEdit);
         }
 
         // -------------------------------------------------------------------------
 
         private void dgTytul_C_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            EditTytulC(2);
+            EditTytulC(PlanConst.actionEdit);
         }
 
         // -------------------------------------------------------------------------
 
         private void dgTytul_E_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            EditTytulE(2);
+            EditTytulE(PlanConst.actionEdit);
         }
 
         // *************************************************************************

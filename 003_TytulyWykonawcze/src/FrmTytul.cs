@@ -462,7 +462,7 @@ namespace TytulyWykonawcze
 
                 // currentAction 1 shows only the identification page and hides the Next button
                 // that would lead to the removed pages.
-                if (currentAction == 1)
+                if (currentAction == PlanConst.actionNew)
                 {
                     // Removing from the highest index down keeps the lower indexes valid; going
                     // upward would shift the pages and remove the wrong ones. When currentAction
@@ -481,7 +481,7 @@ namespace TytulyWykonawcze
                 }
                 // Action 4 is view-only: controls tagged "nxEdit" are switched off, and bOK_Click
                 // skips all checks and saving for this action.
-                if (currentAction == 4)
+                if (currentAction == PlanConst.actionView)
                 {
                     PlanLib.TurnOffControls(this, "nxEdit");
                 }
@@ -500,7 +500,7 @@ namespace TytulyWykonawcze
             double Value = 0;
             bool check = true;
 
-            if (currentAction != 4)
+            if (currentAction != PlanConst.actionView)
             {
                 #region Sprawdzenia
 
@@ -655,7 +655,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result from SaveToDatabase(0) counts as a failed save and the
                         // dialog stays open. An exception is reported and treated the same way.
-                        if (fMain.SaveToDatabase(0) != 0)
+                        if (fMain.SaveToDatabase(PlanConst.tabTytul) != 0)
                         {
                             check = false;
                             this.Cursor = Cursors.Default;
@@ -696,7 +696,7 @@ namespace TytulyWykonawcze
                 abView["A2_RodzajOdpowiedzialnosci"] = "P";
                 // EditTytulA(1) opens the row in add mode, while bEdit_A_Click uses 2 for the
                 // current row.
-                EditTytulA(1);
+                EditTytulA(PlanConst.actionNew);
             }
             else
             {
@@ -706,7 +706,7 @@ namespace TytulyWykonawcze
 
         private void bEdit_A_Click(object sender, EventArgs e)
         {
-            EditTytulA(2);
+            EditTytulA(PlanConst.actionEdit);
         }
 
 

@@ -109,7 +109,7 @@ namespace TytulyWykonawcze
 
             // Action 4 skips trimming, code mapping, the surname check and the save, and closes
             // with OK straight away.
-            if (this.currentAction != 4)
+            if (this.currentAction != PlanConst.actionView)
             {
                 this.txtImie.Text = this.txtImie.Text.TrimEnd(' ');
                 this.txtNazwisko.Text = this.txtNazwisko.Text.TrimEnd(' ');
@@ -172,7 +172,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog then stays open so
                         // the user can correct and retry.
-                        if (this.fTytul.SaveToDatabase(1) != 0)
+                        if (this.fTytul.SaveToDatabase(PlanConst.tabTytulA) != 0)
                         {
                             reviewOK = false;
                             this.Cursor = Cursors.Default;

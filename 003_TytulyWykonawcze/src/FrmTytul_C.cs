@@ -690,7 +690,7 @@ namespace TytulyWykonawcze
             bool validate = true;
             // When currentAction is 4, trimming, the name checks and the save are all skipped, and
             // the dialog closes with OK straight away.
-            if (currentAction != 4)
+            if (currentAction != PlanConst.actionView)
             {
                 // Tlume bialych znakow na koncu tekstu
                 txtImie.Text = txtImie.Text.TrimEnd(' ');
@@ -732,7 +732,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog stays open so the
                         // user can correct the data.
-                        if (fTytul.SaveToDatabase(2) != 0)
+                        if (fTytul.SaveToDatabase(PlanConst.tabTytulC) != 0)
                         {
                             validate = false;
                             this.Cursor = Cursors.Default;

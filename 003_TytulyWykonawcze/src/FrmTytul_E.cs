@@ -84,7 +84,7 @@ namespace TytulyWykonawcze
             bool reviewOK = true;
 
             // Action 4 skips the checks and the save, and closes with OK straight away.
-            if (this.currentAction != 4)
+            if (this.currentAction != PlanConst.actionView)
             {
                 // The checks stop at the first failure, as in FrmTytul.bOK_Click.
                 reviewOK = PlanLib.CheckTextDecimal(this.txtE1_KwotaNaleznosci.Text, true);
@@ -125,7 +125,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog then stays open so
                         // the user can correct and retry.
-                        if (this.fTytul.SaveToDatabase(3) != 0)
+                        if (this.fTytul.SaveToDatabase(PlanConst.tabTytulE) != 0)
                         {
                             reviewOK = false;
                             this.Cursor = Cursors.Default;

@@ -36,7 +36,7 @@ namespace TytulyWykonawcze
                 this.txtStatus.DataBindings.Add("Text", this.formBindingSource, "Status", true);
                 // FrmChangePass looks the user up by id in the database, where a new row is not
                 // yet, so the password can be set only for a saved user (action 2).
-                if (this.currentAction != 2)
+                if (this.currentAction != PlanConst.actionEdit)
                     this.bHaslo.Enabled = false;
             }
             catch (Exception ex)
@@ -63,7 +63,7 @@ namespace TytulyWykonawcze
             bool reviewOK = true;
 
             // Action 4 skips trimming, the check and the save, and closes with OK straight away.
-            if (this.currentAction != 4)
+            if (this.currentAction != PlanConst.actionView)
             {
                 this.txtLogin.Text = this.txtLogin.Text.TrimEnd(' ');
                 this.txtNazwa.Text = this.txtNazwa.Text.TrimEnd(' ');
@@ -79,7 +79,7 @@ namespace TytulyWykonawcze
                     {
                         // A nonzero result means the save failed. The dialog then stays open so
                         // the user can correct and retry.
-                        if (this.fMain.SaveToDatabase(12) != 0)
+                        if (this.fMain.SaveToDatabase(PlanConst.tabUzytkownik) != 0)
                         {
                             reviewOK = false;
                             this.Cursor = Cursors.Default;
