@@ -40,7 +40,7 @@ public class PrintTests
                 FormDriver.Click(fMain, "tbPrint");
                 FormDriver.Click(fMain, "wydrukDuplikatuTytułuToolStripMenuItem");
                 fMain.rowParametr["WydrukCiagly"] = "T";
-                FormDriver.Click(fMain, "wYdrukTytułuTW1ToolStripMenuItem");
+                FormDriver.Click(fMain, "wydrukTytułuTW1ToolStripMenuItem");
             }
             const string rows = " | DSTytul=2 DataSetTytulA=2,2 DataSetTytulC=2 DataSetTytulE=2 | RozmiarCzcionki: 7pt; Duplikat: ";
             Assert.Equal(new[] { "TytulyWykonawcze.RepTW1.rdlc" + rows + "N", "TytulyWykonawcze.RepTW1.rdlc" + rows + "T", "TytulyWykonawcze.RepTW1_Compact.rdlc" + rows + "N" }, shown);

@@ -456,8 +456,8 @@ namespace TytulyWykonawcze
             {
                 if (Convert.ToInt32(tytulRow["IdUrzadSkarbowy"]) != 0)
                 {
-                    int idUrzandSkarbowy = Convert.ToInt32(tytulRow["IdUrzadSkarbowy"]);
-                    urzadSkarbowy = GetNameUrzad(idUrzandSkarbowy);
+                    int idUrzadSkarbowy = Convert.ToInt32(tytulRow["IdUrzadSkarbowy"]);
+                    urzadSkarbowy = GetNameUrzad(idUrzadSkarbowy);
                 }
             }      
             return retVal;

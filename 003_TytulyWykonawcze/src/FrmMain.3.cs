@@ -277,9 +277,9 @@ namespace TytulyWykonawcze
         /// </summary>
         private void ExportToXml_Taxi(string fName, bool multi)
         {
-            // syntErr starts as true, so in multi mode the early return below never triggers. Its
-            // value means the row passed SetRowToExport, not that an error occurred.
-            bool syntErr = true;
+            // rowOk starts as true, so in multi mode the early return below never triggers. It
+            // tells whether the row passed SetRowToExport.
+            bool rowOk = true;
             int bookmark;
             int tytRowIdA;
             int liczb_tyt = 0;
@@ -291,8 +291,8 @@ namespace TytulyWykonawcze
             {
                 if (!multi)
                 {
-                    syntErr = SetRowToExport((System.Data.DataRowView)tytulBindingSource.Current);
-                    if (syntErr)
+                    rowOk = SetRowToExport((System.Data.DataRowView)tytulBindingSource.Current);
+                    if (rowOk)
                     {
                         // The value is assigned but never read afterwards.
                         liczSkladnikow = ((System.Data.DataRowView)tytulEBindingSource.Current).Row.Table.Rows.Count;
@@ -334,7 +334,7 @@ namespace TytulyWykonawcze
                 
                 // The totals are computed before this check, but nothing is written when the
                 // single title fails validation.
-                if (!syntErr) return;
+                if (!rowOk) return;
                 XmlWriterSettings settings = new XmlWriterSettings();
                 /* <?xml version="1.0" encoding="windows-1250"?> */
                 settings.Encoding = Encoding.GetEncoding(1250);

@@ -114,7 +114,7 @@ namespace TytulyWykonawcze
         private System.Windows.Forms.ToolStripMenuItem bazaDanychToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem inicjacjaBazyToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wydrukiToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem wYdrukTytułuTW1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wydrukTytułuTW1ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ewidencjaTytułówToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem urzędySkarboweToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem stawkiOdsetekToolStripMenuItem1;
@@ -280,7 +280,7 @@ namespace TytulyWykonawcze
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
             this.wyjścieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wydrukiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.wYdrukTytułuTW1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wydrukTytułuTW1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wydrukDuplikatuTytułuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
             this.ewidencjaTytułówToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1288,7 +1288,7 @@ namespace TytulyWykonawcze
             // wydrukiToolStripMenuItem
             // 
             this.wydrukiToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.wYdrukTytułuTW1ToolStripMenuItem,
+            this.wydrukTytułuTW1ToolStripMenuItem,
             this.wydrukDuplikatuTytułuToolStripMenuItem,
             this.toolStripMenuItem4,
             this.ewidencjaTytułówToolStripMenuItem});
@@ -1296,12 +1296,12 @@ namespace TytulyWykonawcze
             this.wydrukiToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
             this.wydrukiToolStripMenuItem.Text = "&Wydruki";
             // 
-            // wYdrukTytułuTW1ToolStripMenuItem
+            // wydrukTytułuTW1ToolStripMenuItem
             // 
-            this.wYdrukTytułuTW1ToolStripMenuItem.Name = "wYdrukTytułuTW1ToolStripMenuItem";
-            this.wYdrukTytułuTW1ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
-            this.wYdrukTytułuTW1ToolStripMenuItem.Text = "Wydruk tytułu TW-1";
-            this.wYdrukTytułuTW1ToolStripMenuItem.Click += new System.EventHandler(this.wYdrukTytułuTW1ToolStripMenuItem_Click);
+            this.wydrukTytułuTW1ToolStripMenuItem.Name = "wydrukTytułuTW1ToolStripMenuItem";
+            this.wydrukTytułuTW1ToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            this.wydrukTytułuTW1ToolStripMenuItem.Text = "Wydruk tytułu TW-1";
+            this.wydrukTytułuTW1ToolStripMenuItem.Click += new System.EventHandler(this.wydrukTytułuTW1ToolStripMenuItem_Click);
             // 
             // wydrukDuplikatuTytułuToolStripMenuItem
             // 

@@ -552,7 +552,7 @@ namespace TytulyWykonawcze
 			EditUrzadSkarbowy();
 		}
 
-		private void wYdrukTytułuTW1ToolStripMenuItem_Click(object sender, System.EventArgs e)
+		private void wydrukTytułuTW1ToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			PrintTytul(false);
 		}
@@ -849,7 +849,7 @@ namespace TytulyWykonawcze
 				if (idx>=0)
 				{
 					parametrNumeracjaBindingSource.Position = idx;
-					var drv = (System.Data.DataRow)((DataRowView) parametrNumeracjaBindingSource.Current).Row;
+					var drv = ((DataRowView) parametrNumeracjaBindingSource.Current).Row;
 					if (drv["Automat"].ToString()[0] == 'T')
 					{
 						id = Convert.ToInt32(drv["KolejnyNumer"]);
