@@ -533,12 +533,12 @@ namespace TytulyWykonawcze
 
             if (f.ShowDialog() == DialogResult.OK)
             {
-                if (f.chosenItemKod != "")
+                if (f.chosenItemName != "")
                 {
-                    txtB4_Wojewodztwo.Text = f.chosenItemKod;
-                    // Unlike the contractor copy, the region code is written both to the text box
+                    txtB4_Wojewodztwo.Text = f.chosenItemName;
+                    // Unlike the contractor copy, the region name is written both to the text box
                     // and straight into tytulRow.
-                    tytulRow["B4_Wojewodztwo"] = f.chosenItemKod;
+                    tytulRow["B4_Wojewodztwo"] = f.chosenItemName;
                 }
 
 

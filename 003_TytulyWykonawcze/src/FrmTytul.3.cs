@@ -194,7 +194,7 @@ namespace TytulyWykonawcze
             this.rbE6_2 = new System.Windows.Forms.RadioButton();
             this.rbE6_1 = new System.Windows.Forms.RadioButton();
             this.tpE_InnaPodstawa = new System.Windows.Forms.TabPage();
-            this.txt_E11_InnaPodstawaPrawna = new System.Windows.Forms.TextBox();
+            this.txtE11_InnaPodstawaPrawna = new System.Windows.Forms.TextBox();
             this.txtE10_KwotaKosztow = new System.Windows.Forms.TextBox();
             this.txtE8_ZabezpieczenieNaleznosci = new System.Windows.Forms.TextBox();
             this.txtE9_PodstawaBrakuDoreczenia = new System.Windows.Forms.TextBox();
@@ -225,7 +225,7 @@ namespace TytulyWykonawcze
             this.label26 = new System.Windows.Forms.Label();
             this.panel6 = new System.Windows.Forms.Panel();
             this.pictureBox6 = new System.Windows.Forms.PictureBox();
-            this.ttpTytul_G = new System.Windows.Forms.TabPage();
+            this.tpTytul_G = new System.Windows.Forms.TabPage();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
             this.txtG2_3_InneDane = new System.Windows.Forms.TextBox();
             this.txtG2_2_AdresOrganu = new System.Windows.Forms.TextBox();
@@ -366,7 +366,7 @@ namespace TytulyWykonawcze
             this.panel12.SuspendLayout();
             this.panel6.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
-            this.ttpTytul_G.SuspendLayout();
+            this.tpTytul_G.SuspendLayout();
             this.groupBox13.SuspendLayout();
             this.groupBox11.SuspendLayout();
             this.panel14.SuspendLayout();
@@ -441,7 +441,7 @@ namespace TytulyWykonawcze
             this.tcTytul.Controls.Add(this.tpTytul_D);
             this.tcTytul.Controls.Add(this.tpTytul_E);
             this.tcTytul.Controls.Add(this.tpTytul_F);
-            this.tcTytul.Controls.Add(this.ttpTytul_G);
+            this.tcTytul.Controls.Add(this.tpTytul_G);
             this.tcTytul.Controls.Add(this.tpTytul_H);
             this.tcTytul.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tcTytul.Location = new System.Drawing.Point(3, 3);
@@ -1763,7 +1763,7 @@ namespace TytulyWykonawcze
             // 
             this.tpE_InnaPodstawa.BackColor = System.Drawing.SystemColors.Control;
             this.tpE_InnaPodstawa.Controls.Add(label33);
-            this.tpE_InnaPodstawa.Controls.Add(this.txt_E11_InnaPodstawaPrawna);
+            this.tpE_InnaPodstawa.Controls.Add(this.txtE11_InnaPodstawaPrawna);
             this.tpE_InnaPodstawa.Controls.Add(label32);
             this.tpE_InnaPodstawa.Controls.Add(this.txtE10_KwotaKosztow);
             this.tpE_InnaPodstawa.Controls.Add(label29);
@@ -1777,15 +1777,15 @@ namespace TytulyWykonawcze
             this.tpE_InnaPodstawa.TabIndex = 3;
             this.tpE_InnaPodstawa.Text = "Inna podstawa";
             // 
-            // txt_E11_InnaPodstawaPrawna
+            // txtE11_InnaPodstawaPrawna
             //
-            this.txt_E11_InnaPodstawaPrawna.AccessibleName = "nxEdit";
-            this.txt_E11_InnaPodstawaPrawna.Location = new System.Drawing.Point(7, 97);
-            this.txt_E11_InnaPodstawaPrawna.MaxLength = 200;
-            this.txt_E11_InnaPodstawaPrawna.Name = "txt_E11_InnaPodstawaPrawna";
-            this.txt_E11_InnaPodstawaPrawna.Size = new System.Drawing.Size(628, 20);
-            this.txt_E11_InnaPodstawaPrawna.TabIndex = 4;
-            this.txt_E11_InnaPodstawaPrawna.Tag = "";
+            this.txtE11_InnaPodstawaPrawna.AccessibleName = "nxEdit";
+            this.txtE11_InnaPodstawaPrawna.Location = new System.Drawing.Point(7, 97);
+            this.txtE11_InnaPodstawaPrawna.MaxLength = 200;
+            this.txtE11_InnaPodstawaPrawna.Name = "txtE11_InnaPodstawaPrawna";
+            this.txtE11_InnaPodstawaPrawna.Size = new System.Drawing.Size(628, 20);
+            this.txtE11_InnaPodstawaPrawna.TabIndex = 4;
+            this.txtE11_InnaPodstawaPrawna.Tag = "";
             // 
             // txtE10_KwotaKosztow
             //
@@ -2132,21 +2132,21 @@ namespace TytulyWykonawcze
             this.pictureBox6.TabIndex = 2;
             this.pictureBox6.TabStop = false;
             // 
-            // ttpTytul_G
+            // tpTytul_G
             // 
-            this.ttpTytul_G.BackColor = System.Drawing.SystemColors.Control;
-            this.ttpTytul_G.Controls.Add(this.bNextH);
-            this.ttpTytul_G.Controls.Add(this.cbDrukowac_G);
-            this.ttpTytul_G.Controls.Add(this.groupBox13);
-            this.ttpTytul_G.Controls.Add(this.groupBox11);
-            this.ttpTytul_G.Controls.Add(this.panel14);
-            this.ttpTytul_G.Controls.Add(this.panel15);
-            this.ttpTytul_G.Location = new System.Drawing.Point(4, 22);
-            this.ttpTytul_G.Name = "ttpTytul_G";
-            this.ttpTytul_G.Padding = new System.Windows.Forms.Padding(3);
-            this.ttpTytul_G.Size = new System.Drawing.Size(730, 445);
-            this.ttpTytul_G.TabIndex = 8;
-            this.ttpTytul_G.Text = "Część G";
+            this.tpTytul_G.BackColor = System.Drawing.SystemColors.Control;
+            this.tpTytul_G.Controls.Add(this.bNextH);
+            this.tpTytul_G.Controls.Add(this.cbDrukowac_G);
+            this.tpTytul_G.Controls.Add(this.groupBox13);
+            this.tpTytul_G.Controls.Add(this.groupBox11);
+            this.tpTytul_G.Controls.Add(this.panel14);
+            this.tpTytul_G.Controls.Add(this.panel15);
+            this.tpTytul_G.Location = new System.Drawing.Point(4, 22);
+            this.tpTytul_G.Name = "tpTytul_G";
+            this.tpTytul_G.Padding = new System.Windows.Forms.Padding(3);
+            this.tpTytul_G.Size = new System.Drawing.Size(730, 445);
+            this.tpTytul_G.TabIndex = 8;
+            this.tpTytul_G.Text = "Część G";
             // 
             // groupBox13
             // 
@@ -3055,8 +3055,8 @@ namespace TytulyWykonawcze
             this.panel12.PerformLayout();
             this.panel6.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).EndInit();
-            this.ttpTytul_G.ResumeLayout(false);
-            this.ttpTytul_G.PerformLayout();
+            this.tpTytul_G.ResumeLayout(false);
+            this.tpTytul_G.PerformLayout();
             this.groupBox13.ResumeLayout(false);
             this.groupBox13.PerformLayout();
             this.groupBox11.ResumeLayout(false);

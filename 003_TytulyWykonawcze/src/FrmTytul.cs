@@ -141,7 +141,7 @@ namespace TytulyWykonawcze
         private RadioButton rbE6_1;
         private TextBox txtE7_StawkaOdsetek;
         private TabPage tpE_InnaPodstawa;
-        private TextBox txt_E11_InnaPodstawaPrawna;
+        private TextBox txtE11_InnaPodstawaPrawna;
         private TextBox txtE10_KwotaKosztow;
         private TextBox txtE8_ZabezpieczenieNaleznosci;
         private TextBox txtE9_PodstawaBrakuDoreczenia;
@@ -178,7 +178,7 @@ namespace TytulyWykonawcze
         private BindingSource urzadSkarbowyBindingSource;
         private PeldeLorDataSetTableAdapters.UrzadSkarbowyTableAdapter urzadSkarbowyTableAdapter;
         private TextBox txtNumerUproszczony;
-        private TabPage ttpTytul_G;
+        private TabPage tpTytul_G;
         private GroupBox groupBox13;
         private TextBox txtG2_3_InneDane;
         private TextBox txtG2_2_AdresOrganu;
@@ -417,7 +417,7 @@ namespace TytulyWykonawcze
                 this.txtE9_PodstawaBrakuDoreczenia.DataBindings.Add("Text", formBindingSource, "E9_PodstawaBrakuDoreczenia", true);
                 txtE10_KwotaKosztow.Text = string.Format("{0:0.00}", tytulRow["E10_KwotaKosztow"]);
                 txtE10_KwotaKosztow.KeyPress += new KeyPressEventHandler(PlanLib.TextBoxDecimal_KeyPress);
-                this.txt_E11_InnaPodstawaPrawna.DataBindings.Add("Text", formBindingSource, "E11_InnaPodstawaPrawna", true);
+                this.txtE11_InnaPodstawaPrawna.DataBindings.Add("Text", formBindingSource, "E11_InnaPodstawaPrawna", true);
 
                 #endregion
 

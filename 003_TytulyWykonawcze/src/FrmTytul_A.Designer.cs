@@ -27,7 +27,7 @@ namespace TytulyWykonawcze
             System.Windows.Forms.Label kodPocztowyLabel;
             System.Windows.Forms.Label miejscowoscLabel;
             System.Windows.Forms.Label pocztaLabel;
-            System.Windows.Forms.Label peselLabel;
+            System.Windows.Forms.Label nipLabel;
             System.Windows.Forms.Label label2;
             System.Windows.Forms.Label label4;
             System.Windows.Forms.Label label7;
@@ -85,7 +85,7 @@ namespace TytulyWykonawcze
             kodPocztowyLabel = new System.Windows.Forms.Label();
             miejscowoscLabel = new System.Windows.Forms.Label();
             pocztaLabel = new System.Windows.Forms.Label();
-            peselLabel = new System.Windows.Forms.Label();
+            nipLabel = new System.Windows.Forms.Label();
             label2 = new System.Windows.Forms.Label();
             label4 = new System.Windows.Forms.Label();
             label7 = new System.Windows.Forms.Label();
@@ -213,14 +213,14 @@ namespace TytulyWykonawcze
             pocztaLabel.TabIndex = 59;
             pocztaLabel.Text = "14.Poczta:";
             // 
-            // peselLabel
+            // nipLabel
             // 
-            peselLabel.AutoSize = true;
-            peselLabel.Location = new System.Drawing.Point(6, 172);
-            peselLabel.Name = "peselLabel";
-            peselLabel.Size = new System.Drawing.Size(43, 13);
-            peselLabel.TabIndex = 66;
-            peselLabel.Text = "15.NIP:";
+            nipLabel.AutoSize = true;
+            nipLabel.Location = new System.Drawing.Point(6, 172);
+            nipLabel.Name = "nipLabel";
+            nipLabel.Size = new System.Drawing.Size(43, 13);
+            nipLabel.TabIndex = 66;
+            nipLabel.Text = "15.NIP:";
             // 
             // label2
             // 
@@ -428,7 +428,7 @@ namespace TytulyWykonawcze
             this.groupBox2.Controls.Add(this.txtImieOjca);
             this.groupBox2.Controls.Add(this.dateDataUrodzenia);
             this.groupBox2.Controls.Add(label3);
-            this.groupBox2.Controls.Add(peselLabel);
+            this.groupBox2.Controls.Add(nipLabel);
             this.groupBox2.Controls.Add(label2);
             this.groupBox2.Controls.Add(this.txtREGON);
             this.groupBox2.Controls.Add(label4);

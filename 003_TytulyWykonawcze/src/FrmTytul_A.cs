@@ -243,12 +243,12 @@ namespace TytulyWykonawcze
         {
             FrmWojewodztwoLista fWojewodztwoLista = new FrmWojewodztwoLista();
             if (fWojewodztwoLista.ShowDialog() == DialogResult.OK)
-                if (fWojewodztwoLista.chosenItemKod != "")
+                if (fWojewodztwoLista.chosenItemName != "")
                 {
-                    this.txtWojewodztwo.Text = fWojewodztwoLista.chosenItemKod;
-                    // The row is written along with the box, so the chosen code is in the row
+                    this.txtWojewodztwo.Text = fWojewodztwoLista.chosenItemName;
+                    // The row is written along with the box, so the chosen name is in the row
                     // without waiting on the box's binding.
-                    this.currentRow["A6_Wojewodztwo"] = fWojewodztwoLista.chosenItemKod;
+                    this.currentRow["A6_Wojewodztwo"] = fWojewodztwoLista.chosenItemName;
                 }
             fWojewodztwoLista.Dispose();
         }

@@ -68,7 +68,7 @@ namespace TytulyWykonawcze
             System.Windows.Forms.Label label5;
             System.Windows.Forms.Label emailLabel;
             System.Windows.Forms.Label telefonLabel;
-            System.Windows.Forms.Label peselLabel;
+            System.Windows.Forms.Label nipLabel;
             System.Windows.Forms.Label label2;
             System.Windows.Forms.Label label8;
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmTytul_C));
@@ -114,7 +114,7 @@ namespace TytulyWykonawcze
             label5 = new System.Windows.Forms.Label();
             emailLabel = new System.Windows.Forms.Label();
             telefonLabel = new System.Windows.Forms.Label();
-            peselLabel = new System.Windows.Forms.Label();
+            nipLabel = new System.Windows.Forms.Label();
             label2 = new System.Windows.Forms.Label();
             label8 = new System.Windows.Forms.Label();
             this.dialogPersonel.SuspendLayout();
@@ -252,14 +252,14 @@ namespace TytulyWykonawcze
             telefonLabel.TabIndex = 75;
             telefonLabel.Text = "16.Numer telefonu:";
             // 
-            // peselLabel
+            // nipLabel
             // 
-            peselLabel.AutoSize = true;
-            peselLabel.Location = new System.Drawing.Point(6, 172);
-            peselLabel.Name = "peselLabel";
-            peselLabel.Size = new System.Drawing.Size(43, 13);
-            peselLabel.TabIndex = 66;
-            peselLabel.Text = "13.NIP:";
+            nipLabel.AutoSize = true;
+            nipLabel.Location = new System.Drawing.Point(6, 172);
+            nipLabel.Name = "nipLabel";
+            nipLabel.Size = new System.Drawing.Size(43, 13);
+            nipLabel.TabIndex = 66;
+            nipLabel.Text = "13.NIP:";
             // 
             // label2
             // 
@@ -374,7 +374,7 @@ namespace TytulyWykonawcze
             this.groupBox2.Controls.Add(this.txtEmail);
             this.groupBox2.Controls.Add(telefonLabel);
             this.groupBox2.Controls.Add(this.txtNumerTelefonu);
-            this.groupBox2.Controls.Add(peselLabel);
+            this.groupBox2.Controls.Add(nipLabel);
             this.groupBox2.Controls.Add(label2);
             this.groupBox2.Controls.Add(this.txtREGON);
             this.groupBox2.Controls.Add(label4);
@@ -795,13 +795,13 @@ namespace TytulyWykonawcze
 
             if (fListWojewodztwo.ShowDialog() == DialogResult.OK)
             {
-                // An empty code means nothing was picked, and the current value is left as it is.
-                if (fListWojewodztwo.chosenItemKod != "")
+                // An empty name means nothing was picked, and the current value is left as it is.
+                if (fListWojewodztwo.chosenItemName != "")
                 {
-                    txtWojewodztwo.Text = fListWojewodztwo.chosenItemKod;
+                    txtWojewodztwo.Text = fListWojewodztwo.chosenItemName;
                     // The value is written to the row as well as the text box, so the record gets
                     // it without waiting for the box's binding to push it on validation.
-                    currentRow["C4_Wojewodztwo"] = fListWojewodztwo.chosenItemKod;
+                    currentRow["C4_Wojewodztwo"] = fListWojewodztwo.chosenItemName;
                 }
             }
             // Disposed for the same reason as the contractor list.

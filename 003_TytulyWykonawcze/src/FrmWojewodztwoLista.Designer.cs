@@ -22,7 +22,7 @@ namespace TytulyWykonawcze
             this.bCancel = new System.Windows.Forms.Button();
             this.bOK = new System.Windows.Forms.Button();
             this.tabStandard = new System.Windows.Forms.TabControl();
-            this.tpWpjewodztwoWybor = new System.Windows.Forms.TabPage();
+            this.tpWojewodztwoWybor = new System.Windows.Forms.TabPage();
             this.dgWojewodztwo = new System.Windows.Forms.DataGridView();
             this.peldeLorDataSet = new TytulyWykonawcze.PeldeLorDataSet();
             this.wojewodztwoBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -33,7 +33,7 @@ namespace TytulyWykonawcze
             this.dialogStandard.SuspendLayout();
             this.pButtonsStandard.SuspendLayout();
             this.tabStandard.SuspendLayout();
-            this.tpWpjewodztwoWybor.SuspendLayout();
+            this.tpWojewodztwoWybor.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgWojewodztwo)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.peldeLorDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.wojewodztwoBindingSource)).BeginInit();
@@ -94,7 +94,7 @@ namespace TytulyWykonawcze
             // 
             // tabStandard
             // 
-            this.tabStandard.Controls.Add(this.tpWpjewodztwoWybor);
+            this.tabStandard.Controls.Add(this.tpWojewodztwoWybor);
             this.tabStandard.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabStandard.Location = new System.Drawing.Point(3, 3);
             this.tabStandard.Name = "tabStandard";
@@ -102,17 +102,17 @@ namespace TytulyWykonawcze
             this.tabStandard.Size = new System.Drawing.Size(348, 446);
             this.tabStandard.TabIndex = 1;
             // 
-            // tpWpjewodztwoWybor
+            // tpWojewodztwoWybor
             // 
-            this.tpWpjewodztwoWybor.BackColor = System.Drawing.SystemColors.Control;
-            this.tpWpjewodztwoWybor.Controls.Add(this.groupBox1);
-            this.tpWpjewodztwoWybor.Location = new System.Drawing.Point(4, 22);
-            this.tpWpjewodztwoWybor.Margin = new System.Windows.Forms.Padding(0);
-            this.tpWpjewodztwoWybor.Name = "tpWpjewodztwoWybor";
-            this.tpWpjewodztwoWybor.Padding = new System.Windows.Forms.Padding(3);
-            this.tpWpjewodztwoWybor.Size = new System.Drawing.Size(340, 420);
-            this.tpWpjewodztwoWybor.TabIndex = 1;
-            this.tpWpjewodztwoWybor.Text = "Wybór województwa";
+            this.tpWojewodztwoWybor.BackColor = System.Drawing.SystemColors.Control;
+            this.tpWojewodztwoWybor.Controls.Add(this.groupBox1);
+            this.tpWojewodztwoWybor.Location = new System.Drawing.Point(4, 22);
+            this.tpWojewodztwoWybor.Margin = new System.Windows.Forms.Padding(0);
+            this.tpWojewodztwoWybor.Name = "tpWojewodztwoWybor";
+            this.tpWojewodztwoWybor.Padding = new System.Windows.Forms.Padding(3);
+            this.tpWojewodztwoWybor.Size = new System.Drawing.Size(340, 420);
+            this.tpWojewodztwoWybor.TabIndex = 1;
+            this.tpWojewodztwoWybor.Text = "Wybór województwa";
             // 
             // dgWojewodztwo
             // 
@@ -198,7 +198,7 @@ namespace TytulyWykonawcze
             this.dialogStandard.ResumeLayout(false);
             this.pButtonsStandard.ResumeLayout(false);
             this.tabStandard.ResumeLayout(false);
-            this.tpWpjewodztwoWybor.ResumeLayout(false);
+            this.tpWojewodztwoWybor.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgWojewodztwo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peldeLorDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.wojewodztwoBindingSource)).EndInit();
@@ -211,7 +211,7 @@ namespace TytulyWykonawcze
         private System.Windows.Forms.Button bCancel;
         private System.Windows.Forms.Button bOK;
         private System.Windows.Forms.TabControl tabStandard;
-        private System.Windows.Forms.TabPage tpWpjewodztwoWybor;
+        private System.Windows.Forms.TabPage tpWojewodztwoWybor;
         private System.Windows.Forms.DataGridView dgWojewodztwo;
         private PeldeLorDataSet peldeLorDataSet;
         private System.Windows.Forms.BindingSource wojewodztwoBindingSource;

@@ -11,7 +11,7 @@ namespace TytulyWykonawcze
     public partial class FrmWojewodztwoLista : Form
     {
         public DataRowView rowWojewodztwo;
-        public string chosenItemKod = "";
+        public string chosenItemName = "";
         
         
         public FrmWojewodztwoLista()
@@ -39,8 +39,7 @@ namespace TytulyWykonawcze
             if (wojewodztwoBindingSource.Current != null)
             {
                 this.rowWojewodztwo = (DataRowView)(wojewodztwoBindingSource.Current);
-                // Holds the province name, not a code.
-                this.chosenItemKod = rowWojewodztwo["Nazwa"].ToString();
+                this.chosenItemName = rowWojewodztwo["Nazwa"].ToString();
                 this.DialogResult = DialogResult.OK;
             }
         }
@@ -53,7 +52,7 @@ namespace TytulyWykonawcze
         private void bCancel_Click(object sender, EventArgs e)
         {
             // The button's DialogResult.Cancel closes the form; this only clears the name.
-            chosenItemKod = "";
+            chosenItemName = "";
         }
 
         private void dgWojewodztwo_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
