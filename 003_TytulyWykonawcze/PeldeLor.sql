@@ -1,4 +1,4 @@
--- PeldeLor.mdb: the schema of data version 2.01 (../shared/reference/schema.md), built into an SQLite
+-- PeldeLor.mdb: the schema of data version 2.01, built into an SQLite
 -- file by sqlite3 (see TytulyWykonawcze.csproj). Column types keep the Access names (SQLite takes
 -- them as declared types): COUNTER keys are INTEGER PRIMARY KEY AUTOINCREMENT, MEMO is written as
 -- its Jet synonym LONGTEXT so that SQLite stores it as text.

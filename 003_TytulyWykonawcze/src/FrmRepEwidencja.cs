@@ -216,18 +216,18 @@ namespace TytulyWykonawcze
                 this.tytulATableAdapter.Fill(this.peldeLorDataSet.TytulA);
                 this.jednostkaTableAdapter.Fill(this.peldeLorDataSet.Jednostka);
                 this.tytulTableAdapter.Fill(this.peldeLorDataSet.Tytul);
-                DateTime date = this.dataOd;
+                DateTime start = this.dataOd;
                 // Drops the time of day so the range starts at midnight of the first day.
-                date = new DateTime(date.Year, date.Month, date.Day);
-                DateTime time2 = this.dataDo;
+                start = new DateTime(start.Year, start.Month, start.Day);
+                DateTime end = this.dataDo;
                 // Ends at 23:59:59 of the last day, so a dataDo of 10:15 still covers a title
                 // issued at 18:40 that day.
-                time2 = new DateTime(time2.Year, time2.Month, time2.Day, 0x17, 0x3b, 0x3b);
+                end = new DateTime(end.Year, end.Month, end.Day, 23, 59, 59);
                 // The year-first pattern keeps the date order in the filter literal independent of
                 // the user's date settings.
-                string str = date.ToString("yyyy-MM-dd HH:mm:ss");
-                string str2 = time2.ToString("yyyy-MM-dd HH:mm:ss");
-                this.tytul_WydrukBindingSource.Filter = "DataWystawienia >= '" + str + "' AND DataWystawienia <= '" + str2 + "'";
+                string startText = start.ToString("yyyy-MM-dd HH:mm:ss");
+                string endText = end.ToString("yyyy-MM-dd HH:mm:ss");
+                this.tytul_WydrukBindingSource.Filter = "DataWystawienia >= '" + startText + "' AND DataWystawienia <= '" + endText + "'";
                 // Zero or a negative id means no office restriction, so all offices are listed.
                 if (this.idUrzadSkarbowy > 0)
                 {

@@ -147,7 +147,7 @@ namespace TytulyWykonawcze
             this.Name = "FrmRepTytul_Compact";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Wydruk tytułu wykonawczego";
-            this.Load += new System.EventHandler(this.FrmRepTytul_Load);
+            this.Load += new System.EventHandler(this.FrmRepTytul_Compact_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tytulBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.peldeLorDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tytulABindingSource)).EndInit();

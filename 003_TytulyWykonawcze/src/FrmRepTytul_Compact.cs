@@ -27,9 +27,9 @@ namespace TytulyWykonawcze
         }
         #endregion
 
-        #region FrmRepTytul_Load
+        #region FrmRepTytul_Compact_Load
 
-        private void FrmRepTytul_Load(object sender, EventArgs e)
+        private void FrmRepTytul_Compact_Load(object sender, EventArgs e)
         {
             try
             {
