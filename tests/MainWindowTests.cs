@@ -6,7 +6,7 @@ using Xunit;
 using static DialogAnswerer;
 using static FormDriver;
 
-/// <summary>The main window's jobs (jobs.md P4–P9, P35 and the PRO gate) clicked as a user does.</summary>
+/// <summary>The main window's jobs and the PRO gate, clicked as a user does.</summary>
 public class MainWindowTests
 {
     /// <summary>Types a value into a bound control of a dialog and lets the binding write it, as leaving the field does.</summary>
@@ -225,7 +225,7 @@ public class MainWindowTests
             ClickAnswering(fMain, "tbAdd", FillAndOk("txtNumer", "TW/2"));
             var titles = Field<BindingSource>(fMain, "tytulBindingSource");
             titles.Position = titles.Find("Numer", "TW/2");
-            ClickAnswering(fMain, "tbEdit", f => { Type(f, "txtNumer", "P7-CANCEL"); Click(f, "bCancel"); });
+            ClickAnswering(fMain, "tbEdit", f => { Type(f, "txtNumer", "ANULOWANY"); Click(f, "bCancel"); });
             Assert.Equal("TW/1,TW/2", TestDb.Sql("SELECT group_concat(Numer) FROM Tytul"));
             Assert.Equal("TW/2", Field<Control>(fMain, "numerTextBox").Text);
 

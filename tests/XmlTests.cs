@@ -9,8 +9,8 @@ using TytulyWykonawcze;
 using Xunit;
 
 /// <summary>
-/// The PRO commands of the Tytuły menu: TW1 XML save and import (P22, P23), copy (P24) and the
-/// municipal and TAXI exports (P25). Each test sets LicenseLevel itself, on the window it started.
+/// The PRO commands of the Tytuły menu: TW1 XML save and import, copy and the municipal and
+/// TAXI exports. Each test sets LicenseLevel itself, on the window it started.
 /// </summary>
 public class XmlTests
 {
