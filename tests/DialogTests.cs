@@ -5,7 +5,7 @@ using TytulyWykonawcze;
 using Xunit;
 
 /// <summary>
-/// The dialogs of issue 9 driven from the main window: a claim of a title, a contractor copied
+/// Dialogs driven from the main window: a claim of a title, a contractor copied
 /// into part B, the register's range, the parameters and the numbering pattern.
 /// </summary>
 public class DialogTests
